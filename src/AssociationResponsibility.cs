@@ -1,0 +1,11 @@
+namespace Sellevia.TCAPIObjects.Objects
+{
+    /// <summary>
+    /// Whether one side of an association is responsible for the other.
+    /// </summary>
+    public enum AssociationResponsibility
+    {
+        Responsible,
+        NonResponsible
+    }
+}

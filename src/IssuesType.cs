@@ -1,0 +1,11 @@
+namespace Sellevia.TCAPIObjects.Objects
+{
+    /// <summary>
+    /// Matches IssueType in names and numbers.
+    /// </summary>
+    public enum IssuesType
+    {
+        Defect = 0,
+        FeatureRequest = 1,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Sellevia.TCAPIObjects.Objects
+{
+    [System.CLSCompliant(true)]
+    public partial class ManualTestStepValue
+    {
+        #region Methods
+        #endregion
+    }
+}

@@ -1,0 +1,15 @@
+namespace Sellevia.TCAPIObjects.Objects
+{
+    [System.CLSCompliant(true)]
+    public partial class ManualTestStepValue
+    {
+        #region Properties
+
+        /// <summary>
+        /// Name of the underlying manual test step
+        /// </summary>
+        public virtual string ManualName { get { return GetAttribute<string>(@"ManualName"); } set { SetAttibuteValue(@"ManualName", value); } }
+
+        #endregion
+    }
+}

@@ -1,0 +1,11 @@
+namespace Sellevia.TCAPIObjects.Objects
+{
+    /// <summary>
+    /// Ok is zero, unlike MsgBoxResult where OK is one.
+    /// </summary>
+    public enum MsgBoxResult_OkCancel
+    {
+        Ok,
+        Cancel
+    }
+}

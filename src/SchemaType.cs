@@ -1,0 +1,13 @@
+namespace Sellevia.TCAPIObjects.Objects
+{
+    /// <summary>
+    /// Numbers follow member order; insert new kinds only at the end.
+    /// </summary>
+    public enum SchemaType
+    {
+        XmlSchema,
+        JsonSchema,
+        OData,
+        Copybook,
+    }
+}

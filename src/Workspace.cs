@@ -1,0 +1,3 @@
+namespace Sellevia.TCAPIObjects.Objects
+{
+}
