@@ -66,7 +66,7 @@ namespace Sellevia.TCAPIObjects.Objects
 
 	    /// <summary> This class serves to collect and to handle Agent objects. Use the <i>as</i> operator to cast between Agent and  TCObject. </summary>
 	    [System.CLSCompliant(true)]
-	    public class List : Sellevia.TCAPIObjects.TCObjectEnumerator
+	    public class List : Sellevia.TCAPIObjects.Objects.TCObjectEnumerator
 	    {
 	        public virtual int Count
 	        {

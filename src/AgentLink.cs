@@ -68,7 +68,7 @@ namespace Sellevia.TCAPIObjects.Objects
 
 	    /// <summary> This class serves to collect and to handle AgentLink objects. Use the <i>as</i> operator to cast between AgentLink and  TCObject. </summary>
 	    [System.CLSCompliant(true)]
-	    public class List : Sellevia.TCAPIObjects.TCObjectEnumerator
+	    public class List : Sellevia.TCAPIObjects.Objects.TCObjectEnumerator
 	    {
 	        public virtual int Count
 	        {

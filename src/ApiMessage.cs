@@ -105,7 +105,7 @@ namespace Sellevia.TCAPIObjects.Objects
 
 	    /// <summary> This class serves to collect and to handle ApiMessage objects. Use the <i>as</i> operator to cast between ApiMessage and  TCObject. </summary>
 	    [System.CLSCompliant(true)]
-	    public class List : Sellevia.TCAPIObjects.TCObjectEnumerator
+	    public class List : Sellevia.TCAPIObjects.Objects.TCObjectEnumerator
 	    {
 	        public virtual int Count
 	        {

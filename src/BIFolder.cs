@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Sellevia.TCAPIObjects.DataObjects;
-using Sellevia.TCAPIObjects.Helpers;
-using Sellevia.TCAPIObjects.Instantiation;
 using Sellevia.TCAPIObjects.Objects;
 namespace Sellevia.TCAPIObjects.Objects
 {

@@ -12,7 +12,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		}
 		
 		#region GetObjectForAssoc
-		[Sellevia.TCAPIObjects.Helpers.TCAssociation(Sellevia.TCAPIObjects.Helpers.AssociationCardinality._1, Sellevia.TCAPIObjects.Helpers.AssociationResponsibility.NonResponsible)]
+		[Sellevia.TCAPIObjects.Objects.TCAssociation(Sellevia.TCAPIObjects.Objects.AssociationCardinality._1, Sellevia.TCAPIObjects.Objects.AssociationResponsibility.NonResponsible)]
 		public virtual Sellevia.TCAPIObjects.Objects.CloudTestEvent CloudTestEvent
 		{
 			get
@@ -34,7 +34,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// Marked Responsible, unlike CloudTestEvent, which is NonResponsible.
 		/// </summary>
-		[Sellevia.TCAPIObjects.Helpers.TCAssociation(Sellevia.TCAPIObjects.Helpers.AssociationCardinality._1, Sellevia.TCAPIObjects.Helpers.AssociationResponsibility.Responsible)]
+		[Sellevia.TCAPIObjects.Objects.TCAssociation(Sellevia.TCAPIObjects.Objects.AssociationCardinality._1, Sellevia.TCAPIObjects.Objects.AssociationResponsibility.Responsible)]
 		public virtual Sellevia.TCAPIObjects.Objects.ExecutionList ExecutedBy
 		{
 			get
@@ -165,7 +165,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			/// Same task as the string form, but the answers are typed as message-box results,
 			/// which limits them to that enum's values.
 			/// </summary>
-			public virtual Sellevia.TCAPIObjects.Objects.TCObject Delete(Sellevia.TCAPIObjects.Helpers.MsgBoxResult_OkCancel ContinueOnWarning, Sellevia.TCAPIObjects.Helpers.MsgBoxResult_YesNo DeleteSelectedObject, Sellevia.TCAPIObjects.Helpers.MsgBoxResult_OkCancel ForceDeleteFileServiceFile)
+			public virtual Sellevia.TCAPIObjects.Objects.TCObject Delete(Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ContinueOnWarning, Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo DeleteSelectedObject, Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ForceDeleteFileServiceFile)
 			{
 				Sellevia.TCAPIObjects.DataObjects.TCTaskParams task_params = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
 				task_params.AddParam("ContinueOnWarning", ContinueOnWarning);
@@ -185,7 +185,7 @@ namespace Sellevia.TCAPIObjects.Objects
 				return this.ExecuteTask("Sellevia.TCCore.Persistency.DeleteTask", task_params);
 			}
 
-			public virtual Sellevia.TCAPIObjects.Objects.TCObject Delete(Sellevia.TCAPIObjects.Helpers.MsgBoxResult_OkCancel ContinueOnWarning, Sellevia.TCAPIObjects.Helpers.MsgBoxResult_YesNo DeleteSelectedObject)
+			public virtual Sellevia.TCAPIObjects.Objects.TCObject Delete(Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ContinueOnWarning, Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo DeleteSelectedObject)
 			{
 				Sellevia.TCAPIObjects.DataObjects.TCTaskParams task_params = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
 				task_params.AddParam("ContinueOnWarning", ContinueOnWarning);

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Sellevia.TCAPIObjects.DataObjects;
-using Sellevia.TCAPIObjects.Helpers;
-using Sellevia.TCAPIObjects.Objects.ExtensionMethods;
-using Sellevia.TCAPIObjects.Objects.TaskParams;
 namespace Sellevia.TCAPIObjects.Objects {
     /// <summary>
     /// Typed view of a report designer definition; every property reads from the wrapped repository

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Sellevia.TCAPIObjects.DataObjects;
-using Sellevia.TCAPIObjects.Helpers;
-using Sellevia.TCAPIObjects.Objects.ExtensionMethods;
-using Sellevia.TCAPIObjects.Objects.TaskParams;
 namespace Sellevia.TCAPIObjects.Objects {
     /// <summary>
     /// Container in an execution log tree: it holds step logs and nested containers and points back

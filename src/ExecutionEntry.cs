@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System;
 
-using Sellevia.Utilities;
 using Sellevia.TCAPIObjects.DataObjects;
-using Sellevia.TCAPIObjects.Persistency;
 
 namespace Sellevia.TCAPIObjects.Objects
 {

@@ -14,7 +14,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		{
 		}
 
-		[Sellevia.TCAPIObjects.TCAssociation(AssociationCardinality._1, AssociationResponsibility.NonResponsible)]
+		[Sellevia.TCAPIObjects.Objects.TCAssociation(AssociationCardinality._1, AssociationResponsibility.NonResponsible)]
 		public virtual Sellevia.TCAPIObjects.Objects.ExecutionLog ActualExecutionLog
 		{
 			get
@@ -33,7 +33,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			}
 		}
 
-		[Sellevia.TCAPIObjects.TCAssociation(AssociationCardinality._N, AssociationResponsibility.NonResponsible)]
+		[Sellevia.TCAPIObjects.Objects.TCAssociation(AssociationCardinality._N, AssociationResponsibility.NonResponsible)]
 		public virtual System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.ExecutionEntry> AllExecutionEntries
 		{
 			get
@@ -42,7 +42,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			}
 		}
 
-		[Sellevia.TCAPIObjects.TCAssociation(AssociationCardinality._N, AssociationResponsibility.NonResponsible)]
+		[Sellevia.TCAPIObjects.Objects.TCAssociation(AssociationCardinality._N, AssociationResponsibility.NonResponsible)]
 		public virtual System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.BusinessExecutionList> BusinessExecutionLists
 		{
 			get
@@ -55,7 +55,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// The logs are marked Responsible, unlike the current log and merge targets, which are
 		/// only referenced.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCAssociation(AssociationCardinality._N, AssociationResponsibility.Responsible)]
+		[Sellevia.TCAPIObjects.Objects.TCAssociation(AssociationCardinality._N, AssociationResponsibility.Responsible)]
 		public virtual System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.ExecutionLog> ExecutionLogs
 		{
 			get
@@ -64,7 +64,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			}
 		}
 
-		[Sellevia.TCAPIObjects.TCAssociation(AssociationCardinality._N, AssociationResponsibility.NonResponsible)]
+		[Sellevia.TCAPIObjects.Objects.TCAssociation(AssociationCardinality._N, AssociationResponsibility.NonResponsible)]
 		public virtual System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.ObjectMap> InvolvedObjectMaps
 		{
 			get
@@ -76,7 +76,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// The items are also marked Responsible, so the list owns its items.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCAssociation(AssociationCardinality._N, AssociationResponsibility.Responsible)]
+		[Sellevia.TCAPIObjects.Objects.TCAssociation(AssociationCardinality._N, AssociationResponsibility.Responsible)]
 		public virtual System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.ExecutionListItem> Items
 		{
 			get
@@ -85,7 +85,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			}
 		}
 
-		[Sellevia.TCAPIObjects.TCAssociation(AssociationCardinality._N, AssociationResponsibility.NonResponsible)]
+		[Sellevia.TCAPIObjects.Objects.TCAssociation(AssociationCardinality._N, AssociationResponsibility.NonResponsible)]
 		public virtual System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.ExecutionLog> MergeActualLogTo
 		{
 			get
@@ -223,7 +223,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// supply values the task accepts. The MsgBoxResult_YesNo overload below limits them to the
 		/// enum.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject ArchiveActualExecutionLog(string ArchiveName, string DiscardActualLog, string ShowObjectsMissingChangeRights)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams parameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -235,7 +235,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			return ExecuteTask("Sellevia.TCCore.BusinessObjects.Tasks.ArchiveExecutionLog", parameterList);
 		}
 
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject ArchiveActualExecutionLog(string ArchiveName, Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo DiscardActualLog, Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo ShowObjectsMissingChangeRights)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams parameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -245,7 +245,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			return ExecuteTask("Sellevia.TCCore.BusinessObjects.Tasks.ArchiveExecutionLog", parameterList);
 		}
 
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject ClearLog(string ShowObjectsMissingChangeRights)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams parameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -255,7 +255,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			return ExecuteTask("Sellevia.TCCore.BusinessObjects.Tasks.ClearActuallExecutionLogTask", parameterList);
 		}
 
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject ClearLog(Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo ShowObjectsMissingChangeRights)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams parameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -263,13 +263,13 @@ namespace Sellevia.TCAPIObjects.Objects
 			return ExecuteTask("Sellevia.TCCore.BusinessObjects.Tasks.ClearActuallExecutionLogTask", parameterList);
 		}
 
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject CompressExecutionLogs()
 		{
 			return ExecuteTask("Sellevia.TCCore.BusinessObjects.Tasks.CompressLogTask");
 		}
 
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.ExecutionEntryFolder CreateFolder()
 		{
 			// The "as" cast gives null if the task returns something other than an
@@ -281,7 +281,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// This overrides OwnedItem's delete but sends the same three prompt keys to the owned-item
 		/// delete task.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public override Sellevia.TCAPIObjects.Objects.TCObject Delete(string ContinueOnWarning, string DeleteSelectedObject, string ForceDeleteFileServiceFile)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams parameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -291,7 +291,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			return ExecuteTask("Sellevia.TCCore.Base.Tasks.DeleteOwneditemTask", parameterList);
 		}
 
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public override Sellevia.TCAPIObjects.Objects.TCObject Delete(Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ContinueOnWarning, Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo DeleteSelectedObject, Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ForceDeleteFileServiceFile)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams parameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -305,7 +305,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// This shorter overload always answers the file-service prompt with "OK". Use the
 		/// three-argument form to answer it any other way.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public override Sellevia.TCAPIObjects.Objects.TCObject Delete(string ContinueOnWarning, string DeleteSelectedObject)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams parameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -317,7 +317,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			return ExecuteTask("Sellevia.TCCore.Base.Tasks.DeleteOwneditemTask", parameterList);
 		}
 
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public override Sellevia.TCAPIObjects.Objects.TCObject Delete(Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ContinueOnWarning, Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo DeleteSelectedObject)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams parameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -327,7 +327,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			return ExecuteTask("Sellevia.TCCore.Base.Tasks.DeleteOwneditemTask", parameterList);
 		}
 
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject ExportSubset(string ConfirmUseLargeSubsetExport, string FilePathForProjectSubSet)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams parameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -336,7 +336,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			return ExecuteTask("Sellevia.TCCore.Base.Tasks.ExportProjectSubsetTask", parameterList);
 		}
 
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject ExportSubset(Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ConfirmUseLargeSubsetExport, string FilePathForProjectSubSet)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams parameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -349,7 +349,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// The one-argument export always confirms the large-subset prompt with "Ok", so a large
 		/// export goes ahead without asking.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject ExportSubset(string FilePathForProjectSubSet)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams parameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -358,7 +358,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			return ExecuteTask("Sellevia.TCCore.Base.Tasks.ExportProjectSubsetTask", parameterList);
 		}
 
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject RevertMyTDMObjectLocks(string TDMConnection)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams parameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -366,7 +366,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			return ExecuteTask("Sellevia.TCAddIns.TestDataManagementAddIn.Tasks.RevertMyLocksTask", parameterList);
 		}
 
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject Run(string InclusionWarning, string ResetOnPausedEntries, string SmartInclusionWarning)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams parameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -376,7 +376,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			return ExecuteTask("Sellevia.TCCore.BusinessObjects.Tasks.RunExecutionListTask", parameterList);
 		}
 
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject Run(Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel InclusionWarning, Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ResetOnPausedEntries, Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel SmartInclusionWarning)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams parameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -390,7 +390,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// The parameterless Run answers all three warnings with "Ok", which lets a run start
 		/// without stopping at inclusion or paused-entry prompts.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject Run()
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams parameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -400,13 +400,13 @@ namespace Sellevia.TCAPIObjects.Objects
 			return ExecuteTask("Sellevia.TCCore.BusinessObjects.Tasks.RunExecutionListTask", parameterList);
 		}
 
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject Synchronize()
 		{
 			return ExecuteTask("Sellevia.TCCore.BusinessObjects.Tasks.SynchronizeTask");
 		}
 
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject UpdateAutomationObjectsCache(string AutomationObjectsCacheRootPath, string PerformTemporaryFilesCleanup)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams parameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -415,7 +415,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			return ExecuteTask("Sellevia.Automation.TCAddIns.ExecutionAddIn.Tasks.UpdateAutomationObjectsCache", parameterList);
 		}
 
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject WriteAutomationObjects(string AutomationSetPath, string TCDistribution, string WriteUsedClusters)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams parameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -429,7 +429,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// The short form always sends "false" for both distribution and used clusters, as text,
 		/// not as a bool.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject WriteAutomationObjects(string AutomationSetPath)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams parameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -444,7 +444,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// in every drop task here. The "as" cast gives null when the result is not a configuration
 		/// link.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCConfigurationLink AssignConfiguration(Sellevia.TCAPIObjects.Objects.TCObject objToDrop)
 		{
 			return ExecuteDropTask("Sellevia.TCCore.Base.Tasks.DropTasks.AssignConfigurationDropTask", objToDrop, false) as Sellevia.TCAPIObjects.Objects.TCConfigurationLink;
@@ -454,7 +454,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// This is the same drop task as the single-object overload, but it takes a sequence of
 		/// objects.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCConfigurationLink AssignConfiguration(System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.TCObject> objsToDrop)
 		{
 			return ExecuteDropTask("Sellevia.TCCore.Base.Tasks.DropTasks.AssignConfigurationDropTask", objsToDrop, false) as Sellevia.TCAPIObjects.Objects.TCConfigurationLink;
@@ -463,25 +463,25 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// This returns the task result uncast, unlike the entry and folder creators below.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject AssignTestMandate(Sellevia.TCAPIObjects.Objects.TCObject objToDrop)
 		{
 			return ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.AssignMandateDropTask", objToDrop, false);
 		}
 
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject AssignTestMandate(System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.TCObject> objsToDrop)
 		{
 			return ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.AssignMandateDropTask", objsToDrop, false);
 		}
 
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject ConveyExecutionLogs(Sellevia.TCAPIObjects.Objects.TCObject objToDrop)
 		{
 			return ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.ConveyExecutionLogsDropTask", objToDrop, false);
 		}
 
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject ConveyExecutionLogs(System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.TCObject> objsToDrop)
 		{
 			return ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.ConveyExecutionLogsDropTask", objsToDrop, false);
@@ -490,13 +490,13 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// The result is null when the task does not produce an ExecutionEntry.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.ExecutionEntry CreateExecutionEntry(Sellevia.TCAPIObjects.Objects.TCObject objToDrop)
 		{
 			return ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.CreateExecutionEntryDropTask", objToDrop, false) as Sellevia.TCAPIObjects.Objects.ExecutionEntry;
 		}
 
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.ExecutionEntry CreateExecutionEntry(System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.TCObject> objsToDrop)
 		{
 			return ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.CreateExecutionEntryDropTask", objsToDrop, false) as Sellevia.TCAPIObjects.Objects.ExecutionEntry;
@@ -505,13 +505,13 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// The result is null when the task does not produce an ExecutionEntryFolder.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.ExecutionEntryFolder CreateSynchronizedExecutionEntryFolder(Sellevia.TCAPIObjects.Objects.TCObject objToDrop)
 		{
 			return ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.CreateSynchronizedExecutionEntryFolderDropTask", objToDrop, false) as Sellevia.TCAPIObjects.Objects.ExecutionEntryFolder;
 		}
 
-		[Sellevia.TCAPIObjects.TCTask]
+		[Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual Sellevia.TCAPIObjects.Objects.ExecutionEntryFolder CreateSynchronizedExecutionEntryFolder(System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.TCObject> objsToDrop)
 		{
 			return ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.CreateSynchronizedExecutionEntryFolderDropTask", objsToDrop, false) as Sellevia.TCAPIObjects.Objects.ExecutionEntryFolder;

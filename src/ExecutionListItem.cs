@@ -3,7 +3,6 @@ namespace Sellevia.TCAPIObjects.Objects {
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Linq;
-	using Sellevia.TCAPIObjects.Internal;
 	using Sellevia.TCAPIObjects.DataObjects;
 
 	/// <summary>

@@ -1,4 +1,3 @@
-using Sellevia.AL.Attributes;
 using Sellevia.TCAPIObjects.DataObjects;
 
 namespace Sellevia.TCAPIObjects.Objects

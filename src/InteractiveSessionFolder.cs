@@ -6,7 +6,6 @@ namespace Sellevia.TCAPIObjects.Objects
 
 
 	using Sellevia.TCAPIObjects;
-	using Sellevia.TCAPIObjects.Internal;
 	using Sellevia.TCAPIObjects.Objects;
 	using Sellevia.TCAPIObjects.DataObjects;
 

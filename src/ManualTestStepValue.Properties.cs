@@ -1,6 +1,5 @@
 namespace Sellevia.TCAPIObjects.Objects
 {
-    [System.CLSCompliant(true)]
     public partial class ManualTestStepValue
     {
         #region Properties

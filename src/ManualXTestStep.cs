@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Collections;
 using System.Collections.Generic;
 using Sellevia.TCAPIObjects.DataObjects;
-using Sellevia.TCAPIExtensions;
 
 namespace Sellevia.TCAPIObjects.Objects
 {

@@ -4,10 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.XPath;
 
-using Base.Collections;
 using Sellevia.TCAPIObjects.DataObjects;
-using Sellevia.TCAPIObjects.Internal;
-using Sellevia.TCAPIObjects.Events;
 using TCObjectEnumerator = Sellevia.TCAPIObjects.Objects.TCObjectEnumerator;
 
 namespace Sellevia.TCAPIObjects.Objects

@@ -3,7 +3,6 @@ namespace Sellevia.TCAPIObjects.Objects
 {
     using System;
     using System.Collections.Generic;
-    using Sellevia.TCAPIObjects.BaseObjects;
     using Sellevia.TCAPIObjects.DataObjects;
     using Sellevia.TCAPIObjects.Objects;
     
@@ -180,7 +179,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 // The setter relies on the base helper SetAttibuteValue, whose misspelt name must
                 // be kept as it stands. The named arguments keep the key and the value from being
                 // swapped.
-                SetAttibuteValue(name: "Name", value: value);
+                SetAttibuteValue(attrName: "Name", attrValue: value);
             }
         }
         
@@ -197,7 +196,7 @@ namespace Sellevia.TCAPIObjects.Objects
             {
                 // ScreenType is one of the two inputs that GenerateObjectMapName combines into the
                 // name. Changing it leaves Name as it was until the task is run again.
-                SetAttibuteValue(name: "ScreenType", value: value);
+                SetAttibuteValue(attrName: "ScreenType", attrValue: value);
             }
         }
         
@@ -214,7 +213,7 @@ namespace Sellevia.TCAPIObjects.Objects
             {
                 // TechnicalId is the other input to name generation. When it is not unique, the
                 // generated name gets a numeral suffix.
-                SetAttibuteValue(name: "TechnicalId", value: value);
+                SetAttibuteValue(attrName: "TechnicalId", attrValue: value);
             }
         }
 #endregion

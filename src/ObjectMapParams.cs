@@ -3,7 +3,6 @@ namespace Sellevia.TCAPIObjects.Objects
 {
     using System;
     using System.Collections.Generic;
-    using Sellevia.TCAPIObjects.BaseObjects;
     using Sellevia.TCAPIObjects.DataObjects;
     using Sellevia.TCAPIObjects.Objects;
     
@@ -97,7 +96,7 @@ namespace Sellevia.TCAPIObjects.Objects
             }
             set
             {
-                SetAttibuteValue(name: "Label", value: value);
+                SetAttibuteValue(attrName: "Label", attrValue: value);
             }
         }
         
@@ -111,7 +110,7 @@ namespace Sellevia.TCAPIObjects.Objects
             {
                 // The write goes through the misspelt base helper SetAttibuteValue, which must be
                 // kept as it stands. The named arguments keep the key and value in order.
-                SetAttibuteValue(name: "Value", value: value);
+                SetAttibuteValue(attrName: "Value", attrValue: value);
             }
         }
 #endregion

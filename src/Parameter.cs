@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
 using Sellevia.TCAPIObjects.DataObjects;
-using Sellevia.TCAPIObjects.Extensibility;
 using Sellevia.TCAPIObjects.Objects;
-using Sellevia.TCAPIObjects.Util;
-using Sellevia.TCAPIObjects.Reporting;
 
 namespace Sellevia.TCAPIObjects.Objects
 {

@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Sellevia.TCAPIObjects.DataObjects;
-using Sellevia.TCAPIObjects.Extensibility;
 using Sellevia.TCAPIObjects.Objects;
-using Sellevia.TCAPIObjects.Util;
-using Sellevia.TCAPIObjects.Reporting;
 
 namespace Sellevia.TCAPIObjects.Objects
 {
@@ -212,7 +209,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		{
 			// Drop task: the dropped object is the source the reference is built from, and the raw
 			// task result is returned uncast.
-			return (this.ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.DropTasks.ExtendedLibraries.CreateParameterizedTestStepFolderReferenceDropTask", objToDrop));
+			return (this.ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.DropTasks.ExtendedLibraries.CreateParameterizedTestStepFolderReferenceDropTask", objToDrop, false));
 		}
 
 		[TCTask]
@@ -220,7 +217,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		{
 			// Same task for several dropped objects at once; the task decides how many references
 			// it makes.
-			return (this.ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.DropTasks.ExtendedLibraries.CreateParameterizedTestStepFolderReferenceDropTask", objsToDrop));
+			return (this.ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.DropTasks.ExtendedLibraries.CreateParameterizedTestStepFolderReferenceDropTask", objsToDrop, false));
 		}
 
 

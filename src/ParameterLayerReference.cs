@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Sellevia.TCAPIObjects.DataObjects;
-using Sellevia.TCAPIObjects.Extensibility;
 using Sellevia.TCAPIObjects.Objects;
-using Sellevia.TCAPIObjects.Util;
-using Sellevia.TCAPIObjects.Reporting;
 
 namespace Sellevia.TCAPIObjects.Objects
 {
@@ -239,7 +236,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		{
 			// Creates a parameter reference from the dropped object; returns null when the task
 			// result is not a ParameterReference.
-			TCObject obj = this.ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.DropTasks.ExtendedLibraries.CreateParameterReferenceTask", objToDrop);
+			TCObject obj = this.ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.DropTasks.ExtendedLibraries.CreateParameterReferenceTask", objToDrop, false);
 		
          return obj as ParameterReference;
 		}
@@ -248,7 +245,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		public virtual ParameterReference CreateParameterReference(IEnumerable<TCObject> objsToDrop)
 		{
 			// Batch form of the drop above, with the result cast the same way.
-			TCObject obj = this.ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.DropTasks.ExtendedLibraries.CreateParameterReferenceTask", objsToDrop);
+			TCObject obj = this.ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.DropTasks.ExtendedLibraries.CreateParameterReferenceTask", objsToDrop, false);
 		
          return obj as ParameterReference;
 		}

@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Sellevia.TCAPIObjects.DataObjects;
-using Sellevia.TCAPIObjects.Extensibility;
 using Sellevia.TCAPIObjects.Objects;
-using Sellevia.TCAPIObjects.Util;
-using Sellevia.TCAPIObjects.Reporting;
 
 namespace Sellevia.TCAPIObjects.Objects
 {
@@ -216,13 +213,13 @@ namespace Sellevia.TCAPIObjects.Objects
 		{
 			// Returns the raw drop task result without a cast; callers must check its kind
 			// themselves.
-			return (this.ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.DropTasks.ExtendedLibraries.CreatePLReferenceDropTask", objToDrop));
+			return (this.ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.DropTasks.ExtendedLibraries.CreatePLReferenceDropTask", objToDrop, false));
 		}
 
 		[TCTask]
 		public virtual TCObject CreatePLReference(IEnumerable<TCObject> objsToDrop)
 		{
-			return (this.ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.DropTasks.ExtendedLibraries.CreatePLReferenceDropTask", objsToDrop));
+			return (this.ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.DropTasks.ExtendedLibraries.CreatePLReferenceDropTask", objsToDrop, false));
 		}
 
 		[TCTask]
@@ -232,7 +229,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			// The path is handed to the task unchanged; this method does not check that it is
 			// empty or well formed.
 			parameters.AddParam("XLPathToElement", XLPathToElement);
-			return (this.ExecuteDropTask("Sellevia.TCAddIns.TestCaseDesign.Tasks.CreateTDReferenceDropTask", objToDrop, parameters));
+			return (this.ExecuteDropTask("Sellevia.TCAddIns.TestCaseDesign.Tasks.CreateTDReferenceDropTask", objToDrop, parameters, false));
 		}
 
 		[TCTask]
@@ -240,7 +237,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		{
 			TCTaskParams parameters = new TCTaskParams();
 			parameters.AddParam("XLPathToElement", XLPathToElement);
-			return (this.ExecuteDropTask("Sellevia.TCAddIns.TestCaseDesign.Tasks.CreateTDReferenceDropTask", objsToDrop, parameters));
+			return (this.ExecuteDropTask("Sellevia.TCAddIns.TestCaseDesign.Tasks.CreateTDReferenceDropTask", objsToDrop, parameters, false));
 		}
 
 		[TCTask]
@@ -249,7 +246,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			TCTaskParams parameters = new TCTaskParams();
 			parameters.AddParam("XLPathToElement", XLPathToElement);
 			// Same parameter shape as CreateTDReference, but it runs a different drop task.
-			return (this.ExecuteDropTask("Sellevia.TCAddIns.TestCaseDesign.Tasks.CreateXLReferenceDropTask", objToDrop, parameters));
+			return (this.ExecuteDropTask("Sellevia.TCAddIns.TestCaseDesign.Tasks.CreateXLReferenceDropTask", objToDrop, parameters, false));
 		}
 
 		[TCTask]
@@ -257,7 +254,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		{
 			TCTaskParams parameters = new TCTaskParams();
 			parameters.AddParam("XLPathToElement", XLPathToElement);
-			return (this.ExecuteDropTask("Sellevia.TCAddIns.TestCaseDesign.Tasks.CreateXLReferenceDropTask", objsToDrop, parameters));
+			return (this.ExecuteDropTask("Sellevia.TCAddIns.TestCaseDesign.Tasks.CreateXLReferenceDropTask", objsToDrop, parameters, false));
 		}
 
 

@@ -1,25 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Sellevia.TCCore.Persistency;
 using Sellevia.TCAPIObjects;
 using Sellevia.TCAPIObjects.Objects;
-using Sellevia.TCCore.AccessCheck;
-using Sellevia.TCCore.BusinessObjects;
-using Sellevia.TCCore.Conditions;
-using Sellevia.TCCore.DataExchange;
-using Sellevia.TCCore.Licensing;
-using Sellevia.TCCore.Plugins;
-using Sellevia.TCCore.SearchAndReplace;
-using Sellevia.TCCore.Search;
-using Sellevia.TCCore.GridControl;
-using Sellevia.TCAPIObjects.APIWrappers;
 using Sellevia.TCAPIObjects.DataObjects;
-using Sellevia.TCCore.Persistency.TCBC;
-using Sellevia.TCCore.ToolboxModel;
-using Sellevia.TCCore.Persistency.Query.Properties;
-using Sellevia.TCCore.Persistency.Query;
-using Sellevia.TCCore.Persistency.Context;
 namespace Sellevia.TCAPIObjects.Objects
 {
 	/// <summary>
@@ -131,7 +115,7 @@ namespace Sellevia.TCAPIObjects.Objects
 				Params.AddParam("ForceDeleteFileServiceFile", ForceDeleteFileServiceFile);
 				return this.ExecuteTask("Sellevia.TCCore.Persistency.DeleteTask", Params);
 			}
-			public virtual TCObject Delete(Sellevia.TCAPIObjects.MsgBoxResult_OkCancel ContinueOnWarning, Sellevia.TCAPIObjects.MsgBoxResult_YesNo DeleteSelectedObject, Sellevia.TCAPIObjects.MsgBoxResult_OkCancel ForceDeleteFileServiceFile)
+			public virtual TCObject Delete(Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ContinueOnWarning, Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo DeleteSelectedObject, Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ForceDeleteFileServiceFile)
 			{
 				Sellevia.TCAPIObjects.DataObjects.TCTaskParams Params = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
 				Params.AddParam("ContinueOnWarning", ContinueOnWarning);
@@ -151,7 +135,7 @@ namespace Sellevia.TCAPIObjects.Objects
 				Params.AddParam("ForceDeleteFileServiceFile", "OK");
 				return this.ExecuteTask("Sellevia.TCCore.Persistency.DeleteTask", Params);
 			}
-			public virtual TCObject Delete(Sellevia.TCAPIObjects.MsgBoxResult_OkCancel ContinueOnWarning, Sellevia.TCAPIObjects.MsgBoxResult_YesNo DeleteSelectedObject)
+			public virtual TCObject Delete(Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ContinueOnWarning, Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo DeleteSelectedObject)
 			{
 				Sellevia.TCAPIObjects.DataObjects.TCTaskParams Params = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
 				Params.AddParam("ContinueOnWarning", ContinueOnWarning);

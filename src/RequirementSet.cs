@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Sellevia.TCAPIObjects.DataObjects;
-using Sellevia.TCAPIObjects.Helper;
 
 namespace Sellevia.TCAPIObjects.Objects
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Sellevia.TCAPIObjects.Objects.Internal;
 using Sellevia.TCAPIObjects.DataObjects;
 
 namespace Sellevia.TCAPIObjects.Objects

@@ -6,8 +6,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Sellevia.TCAPIObjects;
 using Sellevia.TCAPIObjects.Objects;
-using Sellevia.TCAPIObjects.Persistency;
-using Sellevia.TCAPIObjects.Helpers;
 using Sellevia.TCAPIObjects.DataObjects;
 
 namespace Sellevia.TCAPIObjects.Objects

@@ -262,9 +262,9 @@ namespace Sellevia.TCAPIObjects.Objects
 			/// </summary>
 			public virtual void Add(Sellevia.TCAPIObjects.Objects.TCComponentFolder objToAdd)
 			{
-				// The upcast selects the base TCObjectBase overload of Add rather than recursing
+				// The upcast selects the base TCObject overload of Add rather than recursing
 				// into this typed method.
-				base.Add(((Sellevia.TCAPIObjects.DataObjects.TCObjectBase)(objToAdd)));
+				base.Add(((Sellevia.TCAPIObjects.Objects.TCObject)(objToAdd)));
 			}
 
 			/// <summary>
@@ -287,7 +287,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			public virtual void Remove(Sellevia.TCAPIObjects.Objects.TCComponentFolder objToRemove)
 			{
 				// The upcast selects the base Remove overload, for the same reason as in Add.
-				base.Remove(((Sellevia.TCAPIObjects.DataObjects.TCObjectBase)(objToRemove)));
+				base.Remove(((Sellevia.TCAPIObjects.Objects.TCObject)(objToRemove)));
 			}
 
 			/// <summary>
@@ -296,7 +296,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			public virtual bool Contains(Sellevia.TCAPIObjects.Objects.TCComponentFolder obj)
 			{
 				// The upcast selects the base Contains overload, for the same reason as in Add.
-				return base.Contains(((Sellevia.TCAPIObjects.DataObjects.TCObjectBase)(obj)));
+				return base.Contains(((Sellevia.TCAPIObjects.Objects.TCObject)(obj)));
 			}
 
 			/// <summary>
@@ -312,7 +312,7 @@ namespace Sellevia.TCAPIObjects.Objects
 					// The type test stands in for a cast check. Only objects that pass it reach
 					// base.Add, which keeps the list homogeneous.
 					if (obj is Sellevia.TCAPIObjects.Objects.TCComponentFolder)
-						base.Add(((Sellevia.TCAPIObjects.DataObjects.TCObjectBase)(obj)));
+						base.Add(((Sellevia.TCAPIObjects.Objects.TCObject)(obj)));
 				}
 			}
 

@@ -3,7 +3,6 @@ namespace Sellevia.TCAPIObjects.Objects
 	using System;
 	using System.Linq;
 	using Sellevia.TCAPIObjects;
-	using Sellevia.TCAPIObjects.Helpers;
 	using Sellevia.TCAPIObjects.DataObjects;
 	using System.Collections.Generic;
 	using System.ComponentModel;

@@ -1,4 +1,3 @@
-using Sellevia.TCAPIObjects.Helper;
 
 namespace Sellevia.TCAPIObjects.Objects;
 

@@ -1054,7 +1054,7 @@ namespace Sellevia.TCAPIObjects.Objects {
 		
 		///<summary>Represents a base TCFolder object list.</summary>
 		[CLSCompliant(true)]
-		public class List : TCAPIObjects.TCObjectEnumerator {
+		public class List : Sellevia.TCAPIObjects.Objects.TCObjectEnumerator {
 			
 			///<summary>Gibt die Anzahl der TCObjekte zurück.</summary>
 			public virtual Int32 Count { 

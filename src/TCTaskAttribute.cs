@@ -7,5 +7,6 @@ namespace Sellevia.TCAPIObjects.Objects
 	[AttributeUsage(AttributeTargets.Method, Inherited = true, AllowMultiple = false)]
 	public class TCTaskAttribute : Attribute
 	{
+		public bool IsDropTask { get; set; }
 	}
 }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.XPath;
 using Sellevia.TCAPIObjects.DataObjects;
-using Sellevia.TCAPIObjects.Helper;
 
 namespace Sellevia.TCAPIObjects.Objects
 {

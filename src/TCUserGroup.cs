@@ -7,7 +7,6 @@ namespace Sellevia.TCAPIObjects.Objects
 	using System.Collections.Generic;
 
 	using Sellevia.TCAPIObjects.DataObjects;
-	using Sellevia.TCAPIObjects.XmlMapping;
 
 	/// <summary>
 	/// Scripting wrapper over a repository user group. Every member reads or acts through the

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Sellevia.TCAPIObjects.DataObjects;
-using Sellevia.TCAPIClient.CommunicationObjects;
 using System.Diagnostics.CodeAnalysis;
 namespace Sellevia.TCAPIObjects.Objects
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using Sellevia.TCAPIObjects;
 using Sellevia.TCAPIObjects.Objects;
-using Sellevia.TCAPIObjects.Helpers;
 
 namespace Sellevia.TCAPIObjects.Objects
 {

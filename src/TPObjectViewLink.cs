@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Sellevia.TCAPIObjects.DataObjects;
-using Sellevia.TCAPIObjects.Helper;
 using Sellevia.TCAPIObjects;
 
 namespace Sellevia.TCAPIObjects.Objects

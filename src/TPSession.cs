@@ -2,7 +2,7 @@ namespace Sellevia.TCAPIObjects.Objects {
 using System;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
-using DataObjects;
+using Sellevia.TCAPIObjects.DataObjects;
 
 
 /// <summary>

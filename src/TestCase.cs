@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Sellevia.TCAPIObjects.DataObjects;
 using Sellevia.TCAPIObjects;
-using Sellevia.TCAPIObjects.Attributes;
 
 namespace Sellevia.TCAPIObjects.Objects
 {

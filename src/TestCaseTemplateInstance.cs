@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Sellevia.TCAPIObjects;
-using Sellevia.TCAPIObjects.Helpers;
 using Sellevia.TCAPIObjects.Objects;
-using Sellevia.TCAPIObjects.Conditions;
 
 namespace Sellevia.TCAPIObjects.Objects
 {
@@ -16,7 +14,7 @@ namespace Sellevia.TCAPIObjects.Objects
 	/// Provides methods and Properties to work with object type TestCaseTemplateInstance.
 	/// </summary>
 	[global::System.CLSCompliant(true)]
-	public class TestCaseTemplateInstance : Sellevia.TCAPIObjects.Objects.TCFolder, Sellevia.TCCore.Base.IObjectWithConfiguration
+	public class TestCaseTemplateInstance : Sellevia.TCAPIObjects.Objects.TCFolder, Sellevia.TCAPIObjects.Objects.IObjectWithConfiguration
 	{
       
         #region C'Tor
@@ -39,7 +37,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Association - _1
 		/// </para>
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCAssociation(Sellevia.TCCore.Base.AssociationCardinality._1, Sellevia.TCCore.Base.AssociationResponsibility.Responsible)]
+		[Sellevia.TCAPIObjects.Objects.TCAssociation(Sellevia.TCAPIObjects.Objects.AssociationCardinality._1, Sellevia.TCAPIObjects.Objects.AssociationResponsibility.Responsible)]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject DataSourceDefinition
 		{
 			get
@@ -59,7 +57,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Association - _1
 		/// </para>
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCAssociation(Sellevia.TCCore.Base.AssociationCardinality._1, Sellevia.TCCore.Base.AssociationResponsibility.Responsible)]
+		[Sellevia.TCAPIObjects.Objects.TCAssociation(Sellevia.TCAPIObjects.Objects.AssociationCardinality._1, Sellevia.TCAPIObjects.Objects.AssociationResponsibility.Responsible)]
 		public virtual Sellevia.TCAPIObjects.Objects.TestCaseTemplateDetail TemplateDetail
 		{
 			get
@@ -168,7 +166,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// Represents the InstantiateInstance task for object of type TestCaseTemplateInstance in the client GUI.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject InstantiateInstance(string ViewListNotReinstantiatedTestCases)
 		{
 			// Both overloads build the same parameter set and differ only in how the caller states
@@ -191,7 +189,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// Represents the InstantiateInstance task for object of type TestCaseTemplateInstance in the client GUI.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject InstantiateInstance(MsgBoxResult_YesNo ViewListNotReinstantiatedTestCases)
 		{
 			// This is the same flow as the string overload, with the answer supplied as a typed
@@ -214,7 +212,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// Represents the AssignDataSource task for object of type TestCaseTemplateInstance in the client GUI.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject AssignDataSource(Sellevia.TCAPIObjects.Objects.TCObject objToDrop)
 		{
 			// The second argument is passed as false, in the same way as every other drop task in
@@ -225,7 +223,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// Represents the AssignDataSource task for object of type TestCaseTemplateInstance in the client GUI.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject AssignDataSource(IEnumerable<Sellevia.TCAPIObjects.Objects.TCObject> objsToDrop)
 		{
 			// This is the list form of AssignDataSource. All objects are handed to one drop task
@@ -240,7 +238,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// Represents the AssignTemplateToInstance task for object of type TestCaseTemplateInstance in the client GUI.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject AssignTemplateToInstance(Sellevia.TCAPIObjects.Objects.TCObject objToDrop)
 		{
 			// The dropped object is handed to the template assignment drop task, with the same
@@ -251,7 +249,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// Represents the AssignTemplateToInstance task for object of type TestCaseTemplateInstance in the client GUI.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject AssignTemplateToInstance(IEnumerable<Sellevia.TCAPIObjects.Objects.TCObject> objsToDrop)
 		{
 			return ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.DropTasks.AssignTemplateToInstanceDropTask", objsToDrop, false);
@@ -264,7 +262,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// Represents the AssignDataSourceFromFile task for object of type TestCaseTemplateInstance in the client GUI.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject AssignDataSourceFromFile(Sellevia.TCAPIObjects.Objects.TCObject objToDrop, string Continue, string DataSourcePath, string InstantiationSelector)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams _params = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -279,7 +277,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// Represents the AssignDataSourceFromFile task for object of type TestCaseTemplateInstance in the client GUI.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject AssignDataSourceFromFile(IEnumerable<Sellevia.TCAPIObjects.Objects.TCObject> objsToDrop, string Continue, string DataSourcePath, string InstantiationSelector)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams _params = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -294,7 +292,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// Represents the AssignDataSourceFromFile task for object of type TestCaseTemplateInstance in the client GUI.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject AssignDataSourceFromFile(Sellevia.TCAPIObjects.Objects.TCObject objToDrop, MsgBoxResult_OkCancel Continue, string DataSourcePath, string InstantiationSelector)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams _params = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -309,7 +307,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// Represents the AssignDataSourceFromFile task for object of type TestCaseTemplateInstance in the client GUI.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject AssignDataSourceFromFile(IEnumerable<Sellevia.TCAPIObjects.Objects.TCObject> objsToDrop, MsgBoxResult_OkCancel Continue, string DataSourcePath, string InstantiationSelector)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams _params = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -326,7 +324,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// Represents the Instantiate task for object of type TestCaseTemplateInstance in the client GUI.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject Instantiate(Sellevia.TCAPIObjects.Objects.TCObject objToDrop)
 		{
 			// Instantiation from this instance is a drop task on the dropped object. It is a
@@ -337,7 +335,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// Represents the Instantiate task for object of type TestCaseTemplateInstance in the client GUI.
 		/// </summary>
-		[Sellevia.TCAPIObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject Instantiate(IEnumerable<Sellevia.TCAPIObjects.Objects.TCObject> objsToDrop)
 		{
 			return ExecuteDropTask("Sellevia.TCAddIns.TestCaseDesign.Tasks.InstantiateFromTCDInstanceDropTask", objsToDrop, false);

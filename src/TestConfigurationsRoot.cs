@@ -4,7 +4,6 @@ namespace Sellevia.TCAPIObjects.Objects
     using System.Collections;
     using System.Collections.Generic;
     using Sellevia.TCAPIObjects;
-    using Sellevia.TCAPIObjects.Helpers;
     using Sellevia.TCAPIObjects.Objects;
     using Sellevia.TCAPIObjects.DataObjects;
     
@@ -23,7 +22,7 @@ namespace Sellevia.TCAPIObjects.Objects
         /// Marked not responsible: the root lists the agents linked to it, but the attribute does
         /// not give it ownership of them.
         /// </summary>
-        [Sellevia.TCAPIObjects.Helpers.TCAssociation(Sellevia.TCAPIObjects.Helpers.AssociationCardinality._N, Sellevia.TCAPIObjects.Helpers.AssociationResponsibility.NonResponsible)]
+        [Sellevia.TCAPIObjects.Objects.TCAssociation(Sellevia.TCAPIObjects.Objects.AssociationCardinality._N, Sellevia.TCAPIObjects.Objects.AssociationResponsibility.NonResponsible)]
         public virtual System.Collections.Generic.IEnumerable<Agent> Agents
         {
             get
@@ -38,7 +37,7 @@ namespace Sellevia.TCAPIObjects.Objects
         /// Marked responsible: the root is flagged as owning the configurations it lists, unlike
         /// the agents above.
         /// </summary>
-        [Sellevia.TCAPIObjects.Helpers.TCAssociation(Sellevia.TCAPIObjects.Helpers.AssociationCardinality._N, Sellevia.TCAPIObjects.Helpers.AssociationResponsibility.Responsible)]
+        [Sellevia.TCAPIObjects.Objects.TCAssociation(Sellevia.TCAPIObjects.Objects.AssociationCardinality._N, Sellevia.TCAPIObjects.Objects.AssociationResponsibility.Responsible)]
         public virtual System.Collections.Generic.IEnumerable<TestConfiguration> TestConfigurations
         {
             get
@@ -51,7 +50,7 @@ namespace Sellevia.TCAPIObjects.Objects
         #endregion
         
         #region Tasks
-        [Sellevia.TCAPIObjects.Helpers.TCTask()]
+        [Sellevia.TCAPIObjects.Objects.TCTask()]
         public virtual TestConfiguration CreateNewConfiguration()
         {
             // The result is cast with "as", so if the task returns something other than a
@@ -60,7 +59,7 @@ namespace Sellevia.TCAPIObjects.Objects
             return ExecuteTask("Sellevia.TCAddIns.DistributedExecutionAddIn.Tasks.CreateTestConfigurationTask") as TestConfiguration;
         }
         
-        [Sellevia.TCAPIObjects.Helpers.TCTask()]
+        [Sellevia.TCAPIObjects.Objects.TCTask()]
         public override TCObject Delete(string ContinueOnWarning, string DeleteSelectedObject, string ForceDeleteFileServiceFile)
         {
             // The task reads its parameters by these exact names. The string overloads pass the
@@ -74,7 +73,7 @@ namespace Sellevia.TCAPIObjects.Objects
             return ExecuteTask("Sellevia.TCCore.Base.Tasks.DeleteOwneditemTask", taskParameterList);
         }
         
-        [Sellevia.TCAPIObjects.Helpers.TCTask()]
+        [Sellevia.TCAPIObjects.Objects.TCTask()]
         public override TCObject Delete(MsgBoxResult_OkCancel ContinueOnWarning, MsgBoxResult_YesNo DeleteSelectedObject, MsgBoxResult_OkCancel ForceDeleteFileServiceFile)
         {
             Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -84,7 +83,7 @@ namespace Sellevia.TCAPIObjects.Objects
             return ExecuteTask("Sellevia.TCCore.Base.Tasks.DeleteOwneditemTask", taskParameterList);
         }
         
-        [Sellevia.TCAPIObjects.Helpers.TCTask()]
+        [Sellevia.TCAPIObjects.Objects.TCTask()]
         public override TCObject Delete(string ContinueOnWarning, string DeleteSelectedObject)
         {
             Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -96,7 +95,7 @@ namespace Sellevia.TCAPIObjects.Objects
             return ExecuteTask("Sellevia.TCCore.Base.Tasks.DeleteOwneditemTask", taskParameterList);
         }
         
-        [Sellevia.TCAPIObjects.Helpers.TCTask()]
+        [Sellevia.TCAPIObjects.Objects.TCTask()]
         public override TCObject Delete(MsgBoxResult_OkCancel ContinueOnWarning, MsgBoxResult_YesNo DeleteSelectedObject)
         {
             Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -108,7 +107,7 @@ namespace Sellevia.TCAPIObjects.Objects
             return ExecuteTask("Sellevia.TCCore.Base.Tasks.DeleteOwneditemTask", taskParameterList);
         }
         
-        [Sellevia.TCAPIObjects.Helpers.TCTask()]
+        [Sellevia.TCAPIObjects.Objects.TCTask()]
         public virtual TCObject ExportSubset(string ConfirmUseLargeSubsetExport, string FilePathForProjectSubSet)
         {
             Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -117,7 +116,7 @@ namespace Sellevia.TCAPIObjects.Objects
             return ExecuteTask("Sellevia.TCCore.Base.Tasks.ExportProjectSubsetTask", taskParameterList);
         }
         
-        [Sellevia.TCAPIObjects.Helpers.TCTask()]
+        [Sellevia.TCAPIObjects.Objects.TCTask()]
         public virtual TCObject ExportSubset(MsgBoxResult_OkCancel ConfirmUseLargeSubsetExport, string FilePathForProjectSubSet)
         {
             Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -126,7 +125,7 @@ namespace Sellevia.TCAPIObjects.Objects
             return ExecuteTask("Sellevia.TCCore.Base.Tasks.ExportProjectSubsetTask", taskParameterList);
         }
         
-        [Sellevia.TCAPIObjects.Helpers.TCTask()]
+        [Sellevia.TCAPIObjects.Objects.TCTask()]
         public virtual TCObject ExportSubset(string FilePathForProjectSubSet)
         {
             Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParameterList = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -137,20 +136,20 @@ namespace Sellevia.TCAPIObjects.Objects
             return ExecuteTask("Sellevia.TCCore.Base.Tasks.ExportProjectSubsetTask", taskParameterList);
         }
         
-        [Sellevia.TCAPIObjects.Helpers.TCTask()]
+        [Sellevia.TCAPIObjects.Objects.TCTask()]
         public virtual TCObject MigrateFrom910To920()
         {
             // This runs a one-off migration task, with no parameters, against this root.
             return ExecuteTask("Sellevia.TCAddIns.DistributedExecutionAddIn.Tasks.Migration.MigrateFrom910To920");
         }
         
-        [Sellevia.TCAPIObjects.Helpers.TCTask()]
+        [Sellevia.TCAPIObjects.Objects.TCTask()]
         public virtual TCObject RefreshAgents()
         {
             return ExecuteTask("Sellevia.TCAddIns.DistributedExecutionAddIn.Tasks.RefreshAgentsTask");
         }
         
-        [Sellevia.TCAPIObjects.Helpers.TCTask()]
+        [Sellevia.TCAPIObjects.Objects.TCTask()]
         public virtual TestConfiguration UpdateConfigurationsFromServer()
         {
             // The "as" cast turns any result that is not a TestConfiguration into null. A null

@@ -19,7 +19,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// ConfigurationLinks = (N, Responsible)
 		/// </summary>
-		[global::Sellevia.TCAPIObjects.Helper.TCAssociation(global::Sellevia.TCAPIObjects.Helper.AssociationCardinality._N, global::Sellevia.TCAPIObjects.Helper.AssociationResponsibility.Responsible)]
+		[global::Sellevia.TCAPIObjects.Objects.TCAssociation(global::Sellevia.TCAPIObjects.Objects.AssociationCardinality._N, global::Sellevia.TCAPIObjects.Objects.AssociationResponsibility.Responsible)]
 		public virtual global::System.Collections.Generic.IEnumerable<TestEventConfigurationLink> ConfigurationLinks
 		{
 			get
@@ -32,7 +32,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// ExecutionListLinks = (N, Responsible)
 		/// </summary>
-		[global::Sellevia.TCAPIObjects.Helper.TCAssociation(global::Sellevia.TCAPIObjects.Helper.AssociationCardinality._N, global::Sellevia.TCAPIObjects.Helper.AssociationResponsibility.Responsible)]
+		[global::Sellevia.TCAPIObjects.Objects.TCAssociation(global::Sellevia.TCAPIObjects.Objects.AssociationCardinality._N, global::Sellevia.TCAPIObjects.Objects.AssociationResponsibility.Responsible)]
 		public virtual global::System.Collections.Generic.IEnumerable<TestEventExecutionListLink> ExecutionListLinks
 		{
 			get
@@ -43,7 +43,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// TestEventExecutionDetails = (N, NonResponsible)
 		/// </summary>
-		[global::Sellevia.TCAPIObjects.Helper.TCAssociation(global::Sellevia.TCAPIObjects.Helper.AssociationCardinality._N, global::Sellevia.TCAPIObjects.Helper.AssociationResponsibility.NonResponsible)]
+		[global::Sellevia.TCAPIObjects.Objects.TCAssociation(global::Sellevia.TCAPIObjects.Objects.AssociationCardinality._N, global::Sellevia.TCAPIObjects.Objects.AssociationResponsibility.NonResponsible)]
 		public virtual global::System.Collections.Generic.IEnumerable<TestEventExecutionDetail> TestEventExecutionDetails
 		{
 			get
@@ -55,7 +55,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// TestEventsRoot = (1, NonResponsible)
 		/// </summary>
-		[global::Sellevia.TCAPIObjects.Helper.TCAssociation(global::Sellevia.TCAPIObjects.Helper.AssociationCardinality._1, global::Sellevia.TCAPIObjects.Helper.AssociationResponsibility.NonResponsible)]
+		[global::Sellevia.TCAPIObjects.Objects.TCAssociation(global::Sellevia.TCAPIObjects.Objects.AssociationCardinality._1, global::Sellevia.TCAPIObjects.Objects.AssociationResponsibility.NonResponsible)]
 		public virtual TestEventsRoot TestEventsRoot
 		{
 			get
@@ -70,7 +70,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Task: Delete Selected Object.<br />
 		/// Deletes the selected object.
 		/// </summary>
-		[global::Sellevia.TCAPIObjects.Helper.TCTask]
+		[global::Sellevia.TCAPIObjects.Objects.TCTask]
 		public override global::Sellevia.TCAPIObjects.Objects.TCObject Delete(
 			string ContinueOnWarning,
 			string DeleteSelectedObject,
@@ -88,11 +88,11 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Task: Delete Selected Object.<br />
 		/// Deletes the selected object.
 		/// </summary>
-		[global::Sellevia.TCAPIObjects.Helper.TCTask]
+		[global::Sellevia.TCAPIObjects.Objects.TCTask]
 		public override global::Sellevia.TCAPIObjects.Objects.TCObject Delete(
-			global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_OkCancel ContinueOnWarning,
-			global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo DeleteSelectedObject,
-			global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_OkCancel ForceDeleteFileServiceFile)
+			global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ContinueOnWarning,
+			global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo DeleteSelectedObject,
+			global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ForceDeleteFileServiceFile)
 		{
 			// Generated task object for 'DeleteSelectedObjectFromTree (Sellevia.TCCore.Base.Tasks.DeleteOwneditemTask)'
 			global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -108,7 +108,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Task: Delete Selected Object.<br />
 		/// Deletes the selected object.
 		/// </summary>
-		[global::Sellevia.TCAPIObjects.Helper.TCTask]
+		[global::Sellevia.TCAPIObjects.Objects.TCTask]
 		public override global::Sellevia.TCAPIObjects.Objects.TCObject Delete(
 			string ContinueOnWarning,
 			string DeleteSelectedObject)
@@ -127,10 +127,10 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Task: Delete Selected Object.<br />
 		/// Deletes the selected object.
 		/// </summary>
-		[global::Sellevia.TCAPIObjects.Helper.TCTask]
+		[global::Sellevia.TCAPIObjects.Objects.TCTask]
 		public override global::Sellevia.TCAPIObjects.Objects.TCObject Delete(
-			global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_OkCancel ContinueOnWarning,
-			global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo DeleteSelectedObject)
+			global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ContinueOnWarning,
+			global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo DeleteSelectedObject)
 		{
 			// Generated task object for 'Delete Selected Object (Sellevia.TCCore.Base.Tasks.DeleteOwneditemTask)'
 			global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -146,7 +146,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Task: Execute Now.<br />
 		/// Executes the test event.
 		/// </summary>
-		[global::Sellevia.TCAPIObjects.Helper.TCTask]
+		[global::Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual TestEventExecutionDetail ExecuteNow()
 		{
 			// Generated task object for 'Run Test Event Task (Sellevia.TCAddIns.DistributedExecutionAddIn.Tasks.RunTestEventTask)'
@@ -157,7 +157,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Task: Export Subset.<br />
 		/// This action start the extraction of the objects of current tree in a new project to be given to the change impact manager subset
 		/// </summary>
-		[global::Sellevia.TCAPIObjects.Helper.TCTask]
+		[global::Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual global::Sellevia.TCAPIObjects.Objects.TCObject ExportSubset(
 			string ConfirmUseLargeSubsetExport,
 			string FilePathForProjectSubSet)
@@ -173,9 +173,9 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Task: Export Subset.<br />
 		/// This action start the extraction of the objects of current tree in a new project to be given to the change impact manager subset
 		/// </summary>
-		[global::Sellevia.TCAPIObjects.Helper.TCTask]
+		[global::Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual global::Sellevia.TCAPIObjects.Objects.TCObject ExportSubset(
-			global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_OkCancel ConfirmUseLargeSubsetExport,
+			global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ConfirmUseLargeSubsetExport,
 			string FilePathForProjectSubSet)
 		{
 			// Generated task object for 'Export project subset from the current tree to be sent to Change Impact Manager (Sellevia.TCCore.Base.Tasks.ExportProjectSubsetTask)'
@@ -189,7 +189,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Task: Export Subset.<br />
 		/// This action start the extraction of the objects of current tree in a new project to be given to the change impact manager subset
 		/// </summary>
-		[global::Sellevia.TCAPIObjects.Helper.TCTask]
+		[global::Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual global::Sellevia.TCAPIObjects.Objects.TCObject ExportSubset(
 			string FilePathForProjectSubSet)
 		{
@@ -206,7 +206,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Task: Link With QTest.<br />
 		/// This action will link new execution to existing QTest test run
 		/// </summary>
-		[global::Sellevia.TCAPIObjects.Helper.TCTask]
+		[global::Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual global::Sellevia.TCAPIObjects.Objects.TCObject LinkWithQTest(
 			string ApiEndpoint,
 			string LoginType,
@@ -234,7 +234,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Task: Open Agent View.<br />
 		/// Opens a new tab with the Agent Monitor
 		/// </summary>
-		[global::Sellevia.TCAPIObjects.Helper.TCTask]
+		[global::Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual global::Sellevia.TCAPIObjects.Objects.TCObject OpenAgentView()
 		{
 			// Generated task object for 'Open agent view (Sellevia.TCAddIns.DistributedExecutionAddIn.Tasks.OpenAgentViewTask)'
@@ -245,7 +245,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Task: Open Event View.<br />
 		/// Opens a new tab with the Test Event Monitor
 		/// </summary>
-		[global::Sellevia.TCAPIObjects.Helper.TCTask]
+		[global::Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual global::Sellevia.TCAPIObjects.Objects.TCObject OpenEventView()
 		{
 			// Generated task object for 'Open event view (Sellevia.TCAddIns.DistributedExecutionAddIn.Tasks.OpenTestEventMonitorTask)'
@@ -256,7 +256,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Task: Unlink From QTest.<br />
 		/// This action will unlink QTest test run with the current execution list and remove QTest specific information
 		/// </summary>
-		[global::Sellevia.TCAPIObjects.Helper.TCTask]
+		[global::Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual global::Sellevia.TCAPIObjects.Objects.TCObject UnlinkFromQTest(
 			string DeleteOnUnlink,
 			string LoginType,
@@ -279,7 +279,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Task: Update Result From QTest.<br />
 		/// This action will update linked Test Event from user QTest test run execution
 		/// </summary>
-		[global::Sellevia.TCAPIObjects.Helper.TCTask]
+		[global::Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual global::Sellevia.TCAPIObjects.Objects.TCObject UpdateWithQTest(
 			string ApiEndpoint,
 			string LoginType,
@@ -306,7 +306,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// Drop-task.
 		/// </summary>
-		[global::Sellevia.TCAPIObjects.Helper.TCTask]
+		[global::Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual TestEventConfigurationLink CreateLinkToConfiguration(global::Sellevia.TCAPIObjects.Objects.TCObject objToDrop)
 		{
 			// The drop task receives this object as the dropped item; the result is cast with as,
@@ -317,7 +317,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// Drop-task.
 		/// </summary>
-		[global::Sellevia.TCAPIObjects.Helper.TCTask]
+		[global::Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual TestEventConfigurationLink CreateLinkToConfiguration(global::System.Collections.Generic.IEnumerable<global::Sellevia.TCAPIObjects.Objects.TCObject> objsToDrop)
 		{
 			// All objects in the sequence are dropped in one task call; a result that is not a
@@ -328,7 +328,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// Drop-task.
 		/// </summary>
-		[global::Sellevia.TCAPIObjects.Helper.TCTask]
+		[global::Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual TestEventExecutionListLink CreateLinkToExecutionList(global::Sellevia.TCAPIObjects.Objects.TCObject objToDrop)
 		{
 			// The object is dropped onto this item; a result that is not an execution list link
@@ -339,7 +339,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// <summary>
 		/// Drop-task.
 		/// </summary>
-		[global::Sellevia.TCAPIObjects.Helper.TCTask]
+		[global::Sellevia.TCAPIObjects.Objects.TCTask]
 		public virtual TestEventExecutionListLink CreateLinkToExecutionList(global::System.Collections.Generic.IEnumerable<global::Sellevia.TCAPIObjects.Objects.TCObject> objsToDrop)
 		{
 			// All objects are dropped in one task call; a result that is not an execution list
@@ -463,12 +463,12 @@ namespace Sellevia.TCAPIObjects.Objects
 			/// The selected objects will be checked-in to the repository.
 			/// </summary>
 			public virtual global::Sellevia.TCAPIObjects.Objects.TCObject Checkin(
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_OkCancel CheckInDependents,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNoCancel CheckInRecommendedObjects,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel CheckInDependents,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNoCancel CheckInRecommendedObjects,
 				string Comment,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_OkCancel ConfirmCheckInComment,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnError,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnUnavailableRepository)
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ConfirmCheckInComment,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnError,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnUnavailableRepository)
 			{
 				// Generated task object for 'Check in (Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInAsAlternateTask)'
 				global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -546,12 +546,12 @@ namespace Sellevia.TCAPIObjects.Objects
 			/// All Folders and objects in the tree will be checked-in to the repository starting with the selected object.
 			/// </summary>
 			public virtual global::Sellevia.TCAPIObjects.Objects.TCObject CheckinTree(
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_OkCancel CheckInDependents,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNoCancel CheckInRecommendedObjects,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel CheckInDependents,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNoCancel CheckInRecommendedObjects,
 				string Comment,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_OkCancel ConfirmCheckInComment,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnError,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnUnavailableRepository)
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ConfirmCheckInComment,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnError,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnUnavailableRepository)
 			{
 				// Generated task object for 'Check in tree (Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTreeAsStandardTask)'
 				global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -616,8 +616,8 @@ namespace Sellevia.TCAPIObjects.Objects
 			/// Note: All selected objects must have the same repository.
 			/// </summary>
 			public virtual global::Sellevia.TCAPIObjects.Objects.TCObject Checkout(
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnError,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnUnavailableRepository)
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnError,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnUnavailableRepository)
 			{
 				// Generated task object for 'Check out (Sellevia.TCCore.Base.Tasks.TeamTasks.CheckOutTask)'
 				global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -664,9 +664,9 @@ namespace Sellevia.TCAPIObjects.Objects
 			/// This task checks-out all folder which are currently checked-in and allowed for checkout.
 			/// </summary>
 			public virtual global::Sellevia.TCAPIObjects.Objects.TCObject CheckoutTree(
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo ContinueCheckOut,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnError,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnUnavailableRepository)
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo ContinueCheckOut,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnError,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnUnavailableRepository)
 			{
 				// Generated task object for 'Check out tree (Sellevia.TCCore.Base.Tasks.TeamTasks.CheckOutTreeTask)'
 				global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -744,9 +744,9 @@ namespace Sellevia.TCAPIObjects.Objects
 			/// Deletes the selected object.
 			/// </summary>
 			public virtual global::Sellevia.TCAPIObjects.Objects.TCObject Delete(
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_OkCancel ContinueOnWarning,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo DeleteSelectedObject,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_OkCancel ForceDeleteFileServiceFile)
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ContinueOnWarning,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo DeleteSelectedObject,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ForceDeleteFileServiceFile)
 			{
 				// Generated task object for 'DeleteSelectedObjectFromTree (Sellevia.TCCore.Base.Tasks.DeleteOwneditemTask)'
 				global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -777,8 +777,8 @@ namespace Sellevia.TCAPIObjects.Objects
 			/// Deletes the selected object.
 			/// </summary>
 			public virtual global::Sellevia.TCAPIObjects.Objects.TCObject Delete(
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_OkCancel ContinueOnWarning,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo DeleteSelectedObject)
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ContinueOnWarning,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo DeleteSelectedObject)
 			{
 				// Generated task object for 'Delete Selected Object (Sellevia.TCCore.Base.Tasks.DeleteOwneditemTask)'
 				global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -818,8 +818,8 @@ namespace Sellevia.TCAPIObjects.Objects
 			/// Excludes the current tree, idea ,venus being copies or objects.
 			/// </summary>
 			public virtual global::Sellevia.TCAPIObjects.Objects.TCObject ExcludeTreeFromSynchronization(
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnError,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnUnavailableRepository)
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnError,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnUnavailableRepository)
 			{
 				// Generated task object for 'Exclude tree from synchronization (Sellevia.TCCore.Base.Tasks.TeamTasks.ExcludeFromSynchronizationForTreeTask)'
 				global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -871,7 +871,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			/// This action start the extraction of the objects of current tree in a new project to be given to the change impact manager subset
 			/// </summary>
 			public virtual global::Sellevia.TCAPIObjects.Objects.TCObject ExportSubset(
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_OkCancel ConfirmUseLargeSubsetExport,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ConfirmUseLargeSubsetExport,
 				string FilePathForProjectSubSet)
 			{
 				// Generated task object for 'Export project subset from the current tree to be sent to Change Impact Manager (Sellevia.TCCore.Base.Tasks.ExportProjectSubsetTask)'
@@ -915,8 +915,8 @@ namespace Sellevia.TCAPIObjects.Objects
 			/// Includes the current item inside project subset and its necessary items according to the base states.
 			/// </summary>
 			public virtual global::Sellevia.TCAPIObjects.Objects.TCObject IncludeAllNecessaryItems(
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnError,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnUnavailableRepository)
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnError,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnUnavailableRepository)
 			{
 				// Generated task object for 'Include all necessary items (Sellevia.TCCore.Base.Tasks.IncludeNecessaryItemsForSynchronizationTask)'
 				global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -958,8 +958,8 @@ namespace Sellevia.TCAPIObjects.Objects
 			/// Includes the current tree inside project subset.
 			/// </summary>
 			public virtual global::Sellevia.TCAPIObjects.Objects.TCObject IncludeTreeForSynchronization(
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnError,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnUnavailableRepository)
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnError,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnUnavailableRepository)
 			{
 				// Generated task object for 'Include tree  for synchronization (Sellevia.TCCore.Base.Tasks.TeamTasks.IncludeInSynchronizationForTreeTask)'
 				global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -1001,8 +1001,8 @@ namespace Sellevia.TCAPIObjects.Objects
 			/// Includes the object inside project subset
 			/// </summary>
 			public virtual global::Sellevia.TCAPIObjects.Objects.TCObject IncludeItemForSynchronization(
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnError,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnUnavailableRepository)
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnError,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnUnavailableRepository)
 			{
 				// Generated task object for 'Include this item for synchronization (Sellevia.TCCore.Base.Tasks.IncludeForSynchronizationTask)'
 				global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -1099,8 +1099,8 @@ namespace Sellevia.TCAPIObjects.Objects
 			/// Resets all exclusions in the current tree based on the default value set in the configuration.
 			/// </summary>
 			public virtual global::Sellevia.TCAPIObjects.Objects.TCObject ResetExclusionsToDefaultForTree(
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnError,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnUnavailableRepository)
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnError,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnUnavailableRepository)
 			{
 				// Generated task object for 'Reset exclusions to default for tree (Sellevia.TCCore.Base.Tasks.TeamTasks.ResetSynchronizationStatesForTreeTask)'
 				global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -1146,10 +1146,10 @@ namespace Sellevia.TCAPIObjects.Objects
 			/// The selected object will be checked-in without changes to to the repository.
 			/// </summary>
 			public virtual global::Sellevia.TCAPIObjects.Objects.TCObject RevokeCheckout(
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_OkCancel ConfirmRevoke,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_OkCancel RevertDependents,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnError,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnUnavailableRepository)
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ConfirmRevoke,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel RevertDependents,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnError,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnUnavailableRepository)
 			{
 				// Generated task object for 'Revoke check out (Sellevia.TCCore.Base.Tasks.TeamTasks.RevokeCheckoutTask)'
 				global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -1184,8 +1184,8 @@ namespace Sellevia.TCAPIObjects.Objects
 			/// The selected object will be checked-in without changes to to the repository.
 			/// </summary>
 			public virtual global::Sellevia.TCAPIObjects.Objects.TCObject RevokeCheckout(
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_OkCancel ConfirmRevoke,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_OkCancel RevertDependents)
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel ConfirmRevoke,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_OkCancel RevertDependents)
 			{
 				// Generated task object for 'Revoke check out (Sellevia.TCCore.Base.Tasks.TeamTasks.RevokeCheckoutTask)'
 				global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -1239,9 +1239,9 @@ namespace Sellevia.TCAPIObjects.Objects
 			/// All Folders in the tree will be updated to the latest version.
 			/// </summary>
 			public virtual global::Sellevia.TCAPIObjects.Objects.TCObject UpdateFolderTree(
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnError,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnUnavailableRepository,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNoCancel UpdateAllUsedObjects)
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnError,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnUnavailableRepository,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNoCancel UpdateAllUsedObjects)
 			{
 				// Generated task object for 'Update folder tree (Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateFolderTreeTask)'
 				global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -1295,9 +1295,9 @@ namespace Sellevia.TCAPIObjects.Objects
 			/// All folders and objects in the tree will be updated to the latest version.
 			/// </summary>
 			public virtual global::Sellevia.TCAPIObjects.Objects.TCObject UpdateTree(
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnError,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNo TryAgainOnUnavailableRepository,
-				global::Sellevia.TCAPIObjects.Helper.MsgBoxResult_YesNoCancel UpdateAllUsedObjects)
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnError,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo TryAgainOnUnavailableRepository,
+				global::Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNoCancel UpdateAllUsedObjects)
 			{
 				// Generated task object for 'Update tree (Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateTreeTask)'
 				global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new global::Sellevia.TCAPIObjects.DataObjects.TCTaskParams();

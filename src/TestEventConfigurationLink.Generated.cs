@@ -7,10 +7,7 @@ namespace Sellevia.TCAPIObjects.Objects
 	using System.Xml.Serialization;
 	using Sellevia.TCAPIObjects;
 	using Sellevia.TCAPIObjects.Objects;
-	using Sellevia.TCAPIObjects.Objects.Exceptions;
-	using Sellevia.TCAPIObjects.Attributes;
 	using Sellevia.TCAPIObjects.DataObjects;
-	using Sellevia.TCAPIObjects.Synchronization;
 
 	/// <summary>
 	/// Typed wrapper over a stored test event configuration link; every property reads or writes

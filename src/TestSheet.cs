@@ -2,7 +2,6 @@ using Sellevia.TCAPIObjects.DataObjects;
 using Sellevia.TCAPIObjects;
 using System.Collections.Generic;
 using System;
-using Sellevia.TCAPIObjects.Persistency.Exceptions;
 namespace Sellevia.TCAPIObjects.Objects
 {
 	[CLSCompliantAttribute(true)]

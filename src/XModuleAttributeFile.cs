@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Sellevia.TCAPIObjects.DataObjects;
 using Sellevia.TCAPIObjects.Objects;
-using Sellevia.TCAPIObjects.Persistency;
 using System;
 
 namespace Sellevia.TCAPIObjects.Objects

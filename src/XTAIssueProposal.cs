@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using Sellevia.TCAPIObjects;
 using Sellevia.TCAPIObjects.DataObjects;
-using Sellevia.TCAPIObjects.Persistency;
-using Sellevia.TCLibrary.TCAPI;
 
 #pragma warning disable CS1591
 

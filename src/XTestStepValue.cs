@@ -15,7 +15,7 @@ namespace Sellevia.TCAPIObjects.Objects
 
 		#region Associations
 
-		[Sellevia.TCAPIObjects.DataObjects.TCAssociation(Sellevia.TCAPIObjects.DataObjects.AssociationCardinality._1, Sellevia.TCAPIObjects.DataObjects.AssociationResponsibility.Responsible)]
+		[Sellevia.TCAPIObjects.Objects.TCAssociation(Sellevia.TCAPIObjects.Objects.AssociationCardinality._1, Sellevia.TCAPIObjects.Objects.AssociationResponsibility.Responsible)]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject DerivedFrom
 		{
 			get
@@ -30,7 +30,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			}
 		}
 
-		[Sellevia.TCAPIObjects.DataObjects.TCAssociation(Sellevia.TCAPIObjects.DataObjects.AssociationCardinality._N, Sellevia.TCAPIObjects.DataObjects.AssociationResponsibility.NonResponsible)]
+		[Sellevia.TCAPIObjects.Objects.TCAssociation(Sellevia.TCAPIObjects.Objects.AssociationCardinality._N, Sellevia.TCAPIObjects.Objects.AssociationResponsibility.NonResponsible)]
 		public virtual System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.ExecutionXTestStepValueLog> ExecutionLogs
 		{
 			get
@@ -41,7 +41,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			}
 		}
 
-		[Sellevia.TCAPIObjects.DataObjects.TCAssociation(Sellevia.TCAPIObjects.DataObjects.AssociationCardinality._1, Sellevia.TCAPIObjects.DataObjects.AssociationResponsibility.Responsible)]
+		[Sellevia.TCAPIObjects.Objects.TCAssociation(Sellevia.TCAPIObjects.Objects.AssociationCardinality._1, Sellevia.TCAPIObjects.Objects.AssociationResponsibility.Responsible)]
 		public virtual Sellevia.TCAPIObjects.Objects.XModuleAttribute ModuleAttribute
 		{
 			get
@@ -56,7 +56,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			}
 		}
 
-		[Sellevia.TCAPIObjects.DataObjects.TCAssociation(Sellevia.TCAPIObjects.DataObjects.AssociationCardinality._1, Sellevia.TCAPIObjects.DataObjects.AssociationResponsibility.NonResponsible)]
+		[Sellevia.TCAPIObjects.Objects.TCAssociation(Sellevia.TCAPIObjects.Objects.AssociationCardinality._1, Sellevia.TCAPIObjects.Objects.AssociationResponsibility.NonResponsible)]
 		public virtual Sellevia.TCAPIObjects.Objects.XTestStepValue ParentValue
 		{
 			get
@@ -71,7 +71,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			}
 		}
 
-		[Sellevia.TCAPIObjects.DataObjects.TCAssociation(Sellevia.TCAPIObjects.DataObjects.AssociationCardinality._N, Sellevia.TCAPIObjects.DataObjects.AssociationResponsibility.NonResponsible)]
+		[Sellevia.TCAPIObjects.Objects.TCAssociation(Sellevia.TCAPIObjects.Objects.AssociationCardinality._N, Sellevia.TCAPIObjects.Objects.AssociationResponsibility.NonResponsible)]
 		public virtual System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.XParam> RelevantXParams
 		{
 			get
@@ -80,7 +80,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			}
 		}
 
-		[Sellevia.TCAPIObjects.DataObjects.TCAssociation(Sellevia.TCAPIObjects.DataObjects.AssociationCardinality._1, Sellevia.TCAPIObjects.DataObjects.AssociationResponsibility.Responsible)]
+		[Sellevia.TCAPIObjects.Objects.TCAssociation(Sellevia.TCAPIObjects.Objects.AssociationCardinality._1, Sellevia.TCAPIObjects.Objects.AssociationResponsibility.Responsible)]
 		public virtual Sellevia.TCAPIObjects.Objects.XModule SpecializationModule
 		{
 			get
@@ -94,7 +94,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			}
 		}
 
-		[Sellevia.TCAPIObjects.DataObjects.TCAssociation(Sellevia.TCAPIObjects.DataObjects.AssociationCardinality._N, Sellevia.TCAPIObjects.DataObjects.AssociationResponsibility.Responsible)]
+		[Sellevia.TCAPIObjects.Objects.TCAssociation(Sellevia.TCAPIObjects.Objects.AssociationCardinality._N, Sellevia.TCAPIObjects.Objects.AssociationResponsibility.Responsible)]
 		public virtual System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.XTestStepValue> SubValues
 		{
 			get
@@ -105,7 +105,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			}
 		}
 
-		[Sellevia.TCAPIObjects.DataObjects.TCAssociation(Sellevia.TCAPIObjects.DataObjects.AssociationCardinality._N, Sellevia.TCAPIObjects.DataObjects.AssociationResponsibility.NonResponsible)]
+		[Sellevia.TCAPIObjects.Objects.TCAssociation(Sellevia.TCAPIObjects.Objects.AssociationCardinality._N, Sellevia.TCAPIObjects.Objects.AssociationResponsibility.NonResponsible)]
 		public virtual System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.XTestStepValue> SubValuesInRightOrder
 		{
 			get
@@ -116,7 +116,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			}
 		}
 
-		[Sellevia.TCAPIObjects.DataObjects.TCAssociation(Sellevia.TCAPIObjects.DataObjects.AssociationCardinality._1, Sellevia.TCAPIObjects.DataObjects.AssociationResponsibility.Responsible)]
+		[Sellevia.TCAPIObjects.Objects.TCAssociation(Sellevia.TCAPIObjects.Objects.AssociationCardinality._1, Sellevia.TCAPIObjects.Objects.AssociationResponsibility.Responsible)]
 		public virtual Sellevia.TCAPIObjects.Objects.TableContent TableBaseline
 		{
 			get
@@ -131,7 +131,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			}
 		}
 
-		[Sellevia.TCAPIObjects.DataObjects.TCAssociation(Sellevia.TCAPIObjects.DataObjects.AssociationCardinality._1, Sellevia.TCAPIObjects.DataObjects.AssociationResponsibility.NonResponsible)]
+		[Sellevia.TCAPIObjects.Objects.TCAssociation(Sellevia.TCAPIObjects.Objects.AssociationCardinality._1, Sellevia.TCAPIObjects.Objects.AssociationResponsibility.NonResponsible)]
 		public virtual Sellevia.TCAPIObjects.Objects.XTestStep TestStep
 		{
 			get
@@ -404,7 +404,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// Creates the values recursively from the default value in the module attribute.
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject APICreateValuesFromDefaultForXTestStep()
 		{
 			return this.ExecuteTask("Sellevia.Automation.Api.AddIn.Tasks.CreateFromDefault");
@@ -415,7 +415,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// The task allows to switch a node (that is based on a module) back to its usual aggregated form.
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject ClearSpecialization(string DeleteObsoleteSubValues)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskparams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -432,7 +432,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// The task allows to switch a node (that is based on a module) back to its usual aggregated form.
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject ClearSpecialization(Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo DeleteObsoleteSubValues)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskparams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -446,7 +446,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// Create all Expandable XTestStepValues with default values
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject CreateXTestStepValueTree()
 		{
 			return this.ExecuteTask("Sellevia.TCAddIns.XDefinitions.Tasks.CreateFullTreeTask");
@@ -457,7 +457,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// Disables an element of test case design or test data.
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject Disable()
 		{
 			return this.ExecuteTask("Sellevia.TCAddIns.XDefinitions.Tasks.DisableTask");
@@ -468,7 +468,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// Enables an element of test case design or test data.
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject Enable()
 		{
 			return this.ExecuteTask("Sellevia.TCAddIns.XDefinitions.Tasks.EnableTask");
@@ -479,7 +479,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// The task allows to apply a specialization of a module node to the corresponding node. Specializations have to be added under MODULES / TestCaseDesign / AttributeSpecializations.
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject ImplementSpecialization(string DeleteObsoleteSubValues, string SpecializationClassName)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskparams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -497,7 +497,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// The task allows to apply a specialization of a module node to the corresponding node. Specializations have to be added under MODULES / TestCaseDesign / AttributeSpecializations.
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject ImplementSpecialization(Sellevia.TCAPIObjects.Objects.MsgBoxResult_YesNo DeleteObsoleteSubValues, string SpecializationClassName)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskparams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -511,7 +511,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// All of the locks held by current user will be reverted. It is recommended to call this task, before closing this TCworkspace. If you do not revert your locks, the locks will be expired automatically sooner or later.
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject RevertMyTDMObjectLocks(string TDMConnection)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskparams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -526,7 +526,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// A testdata content element (TestStepValue, etc.) is dragged and copied into a test data parameter attribute (XModuleAttributeoo).
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject CopyTestStepValueContent(Sellevia.TCAPIObjects.Objects.TCObject objToDrop)
 		{
 			// The trailing true is the only difference from the other drop tasks here, which pass
@@ -539,7 +539,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// A testdata content element (TestStepValue, etc.) is dragged and copied into a test data parameter attribute (XModuleAttributeoo).
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject CopyTestStepValueContent(System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.TCObject> objsToDrop)
 		{
 			return this.ExecuteDropTask("Sellevia.TCAddIns.XDefinitions.Tasks.DropTasks.CopyXTestStepValueContentDropTask", objsToDrop, true);
@@ -550,7 +550,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// Create a new PLCondition/Relative structure for every object which is allowed as a drop element. Some objects may require additional information.
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject CreatePLCondition(Sellevia.TCAPIObjects.Objects.TCObject objToDrop)
 		{
 			// The dropped object is the source and this value is the drop target.
@@ -562,7 +562,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// Create a new PLCondition/Relative structure for every object which is allowed as a drop element. Some objects may require additional information.
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject CreatePLCondition(System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.TCObject> objsToDrop)
 		{
 			return this.ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.DropTasks.ExtendedLibraries.CreatePLConditionDropTask", objsToDrop, false);
@@ -573,7 +573,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// Create a new PLReference structure for every OC diagram element
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject CreatePLReference(Sellevia.TCAPIObjects.Objects.TCObject objToDrop)
 		{
 			return this.ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.DropTasks.ExtendedLibraries.CreatePLReferenceDropTask", objToDrop, false);
@@ -584,7 +584,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// Create a new PLReference structure for every OC diagram element
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject CreatePLReference(System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.TCObject> objsToDrop)
 		{
 			return this.ExecuteDropTask("Sellevia.TCCore.BusinessObjects.Tasks.DropTasks.ExtendedLibraries.CreatePLReferenceDropTask", objsToDrop, false);
@@ -595,7 +595,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// Create a reference to the dropped element as TestSpepValue or TD-Reference (depending on the previous selected context / target element).
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject CreateTDReference(Sellevia.TCAPIObjects.Objects.TCObject objToDrop, string XLPathToElement)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskparams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -610,7 +610,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// Create a reference to the dropped element as TestSpepValue or TD-Reference (depending on the previous selected context / target element).
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject CreateTDReference(System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.TCObject> objsToDrop, string XLPathToElement)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskparams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -623,7 +623,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// Creates a reference to another XL element. This reference per default is interpreted relatively to the position of the new element but can also be written absolutely.
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject CreateXLReference(Sellevia.TCAPIObjects.Objects.TCObject objToDrop, string XLPathToElement)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskparams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -638,7 +638,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// Creates a reference to another XL element. This reference per default is interpreted relatively to the position of the new element but can also be written absolutely.
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject CreateXLReference(System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.TCObject> objsToDrop, string XLPathToElement)
 		{
 			Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskparams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
@@ -651,7 +651,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// The dragged element is processed and the expected result is created as an XTestStepValue. For example, the drag of a testdata in the TestCaseDesign creates an XTestStepValue containing the test data content reference or the dropping of a OC field in an XTestStepValue tree creates a XTestStepValueLeaf containing a PLReference to that OC field.
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.XTestStepValue CreateXTestStepValue(Sellevia.TCAPIObjects.Objects.TCObject objToDrop)
 		{
 			// The as-cast gives null when the task returns something that is not an
@@ -664,7 +664,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// The dragged element is processed and the expected result is created as an XTestStepValue. For example, the drag of a testdata in the TestCaseDesign creates an XTestStepValue containing the test data content reference or the dropping of a OC field in an XTestStepValue tree creates a XTestStepValueLeaf containing a PLReference to that OC field.
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.XTestStepValue CreateXTestStepValue(System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.TCObject> objsToDrop)
 		{
 			// Multi-object drops still return one object; as with the single form, a
@@ -677,7 +677,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// A testdata content element (TestStepValue, TD-reference, etc.) is dragged and reconnected to a test data parameter attribute (XModuleAttributeoo). Any references to the test data parameter will use the current testdata element instead of the former one.
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject MoveTestStepValueContent(Sellevia.TCAPIObjects.Objects.TCObject objToDrop)
 		{
 			// Unlike the copy task this passes false, matching the other drop tasks.
@@ -689,7 +689,7 @@ namespace Sellevia.TCAPIObjects.Objects
 		/// Inner Description:
 		/// A testdata content element (TestStepValue, TD-reference, etc.) is dragged and reconnected to a test data parameter attribute (XModuleAttributeoo). Any references to the test data parameter will use the current testdata element instead of the former one.
 		/// </summary>
-		[Sellevia.TCAPIObjects.DataObjects.TCTask()]
+		[Sellevia.TCAPIObjects.Objects.TCTask()]
 		public virtual Sellevia.TCAPIObjects.Objects.TCObject MoveTestStepValueContent(System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.TCObject> objsToDrop)
 		{
 			return this.ExecuteDropTask("Sellevia.TCAddIns.XDefinitions.Tasks.DropTasks.MoveXTestStepValueContentDropTask", objsToDrop, false);

@@ -45,9 +45,8 @@ namespace Sellevia.TCAPIObjects.DataObjects
         {
             TCTaskParamBase taskParamSaveReportTo = new TCTaskParamBase("SaveReportTo", saveReportTo);
             TCTaskParamBase taskParamTemplatePath = new TCTaskParamBase("TemplatePath", templatePath);
-            // Array ToString yields the array's type name, not the element values, so this
-            // parameter never carries the individual flags.
-            TCTaskParamBase taskParamIncludeDetails = new TCTaskParamBase("IncludeDetails", includeDetails.ToString());
+            // The flags travel comma-separated in their order, e.g. "True,False".
+            TCTaskParamBase taskParamIncludeDetails = new TCTaskParamBase("IncludeDetails", string.Join(",", includeDetails));
 
             this.taskParams.Add(taskParamSaveReportTo);
             this.taskParams.Add(taskParamTemplatePath);
