@@ -73,7 +73,7 @@ namespace RepositoryHost
                 if (catalogue == null)
                 {
                     var entries = new Dictionary<string, TaskEntry>();
-                    string path = Path.Combine(Path.GetDirectoryName(typeof(HostConnection).Assembly.Location), "tasks.txt");
+                    string path = Path.Combine(HostDirectory, "tasks.txt");
                     foreach (string line in File.ReadAllLines(path).Where(l => l.Length > 0 && !l.StartsWith("#")))
                     {
                         string[] parts = line.Split('\t');

@@ -91,7 +91,15 @@ namespace RepositoryHost
 
         protected override string InternalMetaSettingsPath
         {
-            get { return Path.Combine(Path.GetDirectoryName(typeof(HostConnection).Assembly.Location), "settings.xml"); }
+            get { return Path.Combine(HostDirectory, "settings.xml"); }
+        }
+
+        /// <summary>
+        /// The folder of this assembly's file, also when the runner shadow-copies it.
+        /// </summary>
+        internal static string HostDirectory
+        {
+            get { return Path.GetDirectoryName(new Uri(typeof(HostConnection).Assembly.CodeBase).LocalPath); }
         }
 
         #region sessions and workspaces
