@@ -21,7 +21,7 @@ namespace Sellevia.TCAPIObjects
                 // result is complete, and the last assignment wins.
                 if (allMyConstructors == null)
                 {
-                    allMyConstructors = new Dictionary<string, ConstructorInfo>();
+                    var constructors = new Dictionary<string, ConstructorInfo>();
 
                     Type[] constructorParamTypes = new Type[] { typeof(TCObjectBase) };
 
@@ -36,9 +36,10 @@ namespace Sellevia.TCAPIObjects
                             // The key is the short type name, so two types with the same name in
                             // different namespaces overwrite each other and the last one found
                             // wins.
-                            allMyConstructors[exportedType.Name] = myType;
+                            constructors[exportedType.Name] = myType;
                         }
                     }
+                    allMyConstructors = constructors;
                 }
                 return allMyConstructors;
             }
