@@ -214,7 +214,7 @@ namespace RepositoryHost
                     StoredObject created = NewObject(typeName, target, typeName);
                     foreach (StoredObject obj in dropped)
                     {
-                        AddLink(created, LinkNameFor(created.TypeName, obj.TypeName), obj.Id);
+                        AddLink(created, LinkNameFor(created.TypeName, obj.TypeName, entry.Name), obj.Id);
                     }
                     return Out(created);
                 case "drop-copy":
@@ -224,7 +224,7 @@ namespace RepositoryHost
                     Touch(target);
                     foreach (StoredObject obj in dropped)
                     {
-                        AddLink(target, LinkNameFor(target.TypeName, obj.TypeName), obj.Id);
+                        AddLink(target, LinkNameFor(target.TypeName, obj.TypeName, entry.Name), obj.Id);
                     }
                     return null;
                 default:

@@ -731,9 +731,9 @@ namespace RepositoryHost
 
         /// <summary>
         /// The non-responsible association of the class whose element type fits the linked
-        /// object most closely.
+        /// object most closely, among equals the one the task's name mentions.
         /// </summary>
-        private static string LinkNameFor(string ownerType, string linkedType)
+        private static string LinkNameFor(string ownerType, string linkedType, string taskName)
         {
             Type owner = LibraryType(ownerType);
             Type linked = LibraryType(linkedType);
@@ -743,6 +743,7 @@ namespace RepositoryHost
                     && p.GetCustomAttribute<TCAssociationAttribute>(true)?.Responsible == AssociationResponsibility.NonResponsible
                     && ElementType(p).IsAssignableFrom(linked))
                 .OrderByDescending(p => Depth(ElementType(p)))
+                .ThenByDescending(p => taskName.IndexOf(p.Name.TrimEnd('s'), StringComparison.OrdinalIgnoreCase) >= 0)
                 .FirstOrDefault();
             return best?.Name ?? "Links";
         }
