@@ -19,11 +19,18 @@ namespace Sellevia.TCAPIObjects.Tests
         public HostConnection Connection = new HostConnection();
         public TCWorkspace Workspace;
 
-        /// <param name="commonRepository">a common repository file, or null for a single-user workspace</param>
-        public Session(string commonRepository = null, TCAPILicenseMode mode = TCAPILicenseMode.Full, string name = "ws")
+        /// <summary>
+        /// The common repository file of a multi-user workspace, else null.
+        /// </summary>
+        public readonly string CommonRepository;
+
+        /// <param name="multiUser">whether the workspace gets a common repository of its own</param>
+        /// <param name="commonRepository">the common repository of another session to share</param>
+        public Session(bool multiUser = false, string commonRepository = null, TCAPILicenseMode mode = TCAPILicenseMode.Full, string name = "ws")
         {
+            CommonRepository = commonRepository ?? (multiUser ? Path.Combine(Folder, "common", "common.xml") : null);
             Connection.Initialize(mode, new TCAPIConnectionInfo());
-            Workspace = new TCWorkspace(Connection.CreateNewWorkspaceSQLITEbased(Path.Combine(Folder, name), commonRepository ?? "", User, Password, "main"));
+            Workspace = new TCWorkspace(Connection.CreateNewWorkspaceSQLITEbased(Path.Combine(Folder, name), CommonRepository ?? "", User, Password, "main"));
         }
 
         public string WorkspaceFile(string name = "ws")
