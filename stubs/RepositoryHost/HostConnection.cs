@@ -45,14 +45,6 @@ namespace RepositoryHost
         private bool loadOnlyOptimization;
 
         /// <summary>
-        /// The licence mode given to Initialize.
-        /// </summary>
-        public TCAPILicenseMode LicenseMode
-        {
-            get { return mode; }
-        }
-
-        /// <summary>
         /// Whether SetToscaConnectStatus was called in this session.
         /// </summary>
         public bool ConnectStatusSet { get; private set; }
