@@ -53,7 +53,13 @@ namespace RepositoryHost
             /// </summary>
             public bool IsFor(StoredObject obj)
             {
-                return Classes.Any(c => LibraryType(c.Key) != null && IsA(obj, LibraryType(c.Key)));
+                return Classes.Any(c => Fits(c.Key, obj));
+            }
+
+            private static bool Fits(string wrapperClass, StoredObject obj)
+            {
+                Type type = LibraryType(wrapperClass);
+                return type != null && IsA(obj, type);
             }
 
             /// <summary>
@@ -61,7 +67,7 @@ namespace RepositoryHost
             /// </summary>
             public string TypeFor(StoredObject obj)
             {
-                return Classes.Where(c => c.Value != null && LibraryType(c.Key) != null && IsA(obj, LibraryType(c.Key)))
+                return Classes.Where(c => c.Value != null && Fits(c.Key, obj))
                     .OrderByDescending(c => Depth(LibraryType(c.Key))).Select(c => c.Value).FirstOrDefault();
             }
         }
@@ -371,7 +377,7 @@ namespace RepositoryHost
             HashSet<string> ids = null;
             if (roots != null)
             {
-                ids = new HashSet<string>(roots.SelectMany(r => repository.Tree(r).Concat(common.Find(r.Id) == null ? Enumerable.Empty<StoredObject>() : common.Tree(common.Find(r.Id)))).Select(o => o.Id));
+                ids = new HashSet<string>(roots.SelectMany(r => common.Find(r.Id) is StoredObject c ? repository.Tree(r).Concat(common.Tree(c)) : repository.Tree(r)).Select(o => o.Id));
             }
             foreach (StoredObject obj in common.All.Where(o => ids == null || ids.Contains(o.Id)))
             {
