@@ -711,19 +711,21 @@ namespace RepositoryHost
             {
                 return Enumerable.Empty<StoredObject>();
             }
+            IEnumerable<StoredObject> linked = obj.Links.TryGetValue(assocName, out List<string> ids)
+                ? ids.Select(repository.Find).Where(o => o != null)
+                : Enumerable.Empty<StoredObject>();
             if (association.Responsible == AssociationResponsibility.Responsible)
             {
                 Type element = ElementType(property);
-                return repository.Children(obj.Id).Where(o => IsA(o, element));
+                return linked.Concat(repository.Children(obj.Id).Where(o => IsA(o, element)));
             }
-            return obj.Links.TryGetValue(assocName, out List<string> ids)
-                ? ids.Select(repository.Find).Where(o => o != null)
-                : Enumerable.Empty<StoredObject>();
+            return linked;
         }
 
         /// <summary>
-        /// The non-responsible association of the class whose element type fits the linked
-        /// object most closely, among equals the one the task's name mentions.
+        /// The association of the class, of either responsibility, whose element type fits the
+        /// linked object most closely, among equals the one declared deepest in the class
+        /// hierarchy, then the one the task's name mentions.
         /// </summary>
         private static string LinkNameFor(string ownerType, string linkedType, string taskName)
         {
@@ -732,9 +734,10 @@ namespace RepositoryHost
             var special = new[] { "OwningObject", "Project", "CreatedByUser", "ModifiedByUser" };
             PropertyInfo best = owner == null || linked == null ? null : owner.GetProperties()
                 .Where(p => !special.Contains(p.Name)
-                    && p.GetCustomAttribute<TCAssociationAttribute>(true)?.Responsible == AssociationResponsibility.NonResponsible
+                    && p.GetCustomAttribute<TCAssociationAttribute>(true) != null
                     && ElementType(p).IsAssignableFrom(linked))
                 .OrderByDescending(p => Depth(ElementType(p)))
+                .ThenByDescending(p => Depth(p.DeclaringType))
                 .ThenByDescending(p => taskName.IndexOf(p.Name.TrimEnd('s'), StringComparison.OrdinalIgnoreCase) >= 0)
                 .FirstOrDefault();
             return best?.Name ?? "Links";

@@ -149,7 +149,13 @@ namespace Sellevia.TCAPIObjects.Tests
 
                 TestStep step = testCase.CreateTestStepFromModule(module);
                 Assert.Equal(testCase.UniqueId, step.OwningObject.UniqueId);
-                Assert.False(step.HasMissingReferences);
+                Assert.Equal(module.UniqueId, step.Module.UniqueId);
+                XModule xModule = folder.CreateXModule();
+                Assert.Equal(xModule.UniqueId, testCase.CreateXTestStepFromXModule(xModule).Module.UniqueId);
+                ExecutionEntry entry = session.NewFolder("Runs").CreateExecutionList().CreateExecutionEntry(testCase);
+                Assert.Equal(testCase.UniqueId, entry.TestCase.UniqueId);
+                TCConfiguration configuration = session.Project.CreateFloodConfiguration();
+                Assert.Equal(configuration.UniqueId, folder.AssignConfiguration(configuration).UsedConfiguration.UniqueId);
 
                 TCObject copy = target.Copy(testCase);
                 Assert.NotEqual(testCase.UniqueId, copy.UniqueId);
@@ -161,6 +167,11 @@ namespace Sellevia.TCAPIObjects.Tests
                 TCUserGroup subGroup = session.Project.CreateUserGroup();
                 Assert.Null(group.AddSubgroup(new[] { subGroup }));
                 Assert.Equal(subGroup.UniqueId, group.SubGroups.Single().UniqueId);
+                TCUser user = subGroup.CreateUser();
+                Assert.Null(group.AddUserToUsergroup(user));
+                Assert.Equal(user.UniqueId, group.Users.Single().UniqueId);
+                Assert.Null(testCase.AssignOwner(group));
+                Assert.Equal(group.UniqueId, testCase.DirectOwner.UniqueId);
 
                 Assert.Throws<TCTaskExecutionException>(() => testCase.ExecuteDropTask("No.Such.DropTask", module, false));
                 module.Delete("OK", "Yes");
