@@ -65,6 +65,9 @@ namespace Sellevia.TCAPIObjects.Tests
 
                 TestConfigurationHelper.ResetTestConfigurationParameterToDefaultValue(folder, "Browser");
                 Assert.Equal("Chrome", TestConfigurationHelper.GetTestConfigurationParameterValue(testCase, "Browser"));
+                TestConfigurationHelper.SetTestConfigurationParameterValue(folder, "Browser", "Firefox");
+                session.Connection.GetOpenWorkspace().ResetTestConfigurationParameterToDefaultValue(session.Connection.GetObject(folder.UniqueId), "Browser");
+                Assert.Equal("Chrome", TestConfigurationHelper.GetTestConfigurationParameterValue(testCase, "Browser"));
                 Assert.Throws<TCNullObjectException>(() => TestConfigurationHelper.GetTestConfigurationParameterValue(testCase, null));
             }
         }

@@ -482,9 +482,9 @@ namespace Sellevia.TCAPIObjects.DataObjects
         }
         public virtual void ResetTestConfigurationParameterToDefaultValue(TCObjectBase obj, string paramName)
         {
-            // Resets through the connection's general ResetToDefaultValue, unlike the object-level
-            // reset, which uses the test-configuration-specific call.
-            MyAPIConnection.ResetToDefaultValue(obj, paramName);
+            // Resets through the connection's test-configuration-specific call, like the object-level
+            // reset.
+            MyAPIConnection.ResetTestConfigurationParameterToDefaultValue(obj, paramName);
         }
         public virtual string[] GetTestConfigurationParameterNames(TCObjectBase obj)
         {
