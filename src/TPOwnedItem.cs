@@ -103,17 +103,16 @@ namespace Sellevia.TCAPIObjects.Objects
         [TCTask]
         public virtual TPBookmarkBase CreateTPBookmarkDropTask(TCObject objToDrop)
         {
-            // The drop task's result is cast with "as" to TPTaskBookmark, so any result that is
-            // not a TPTaskBookmark, including a TPBookmarkBase of another kind, comes back as null
-            // rather than throwing.
-            return ExecuteDropTask("Sellevia.TCAddIns.TestPlanning.Tasks.DropTasks.CreateTPBookmarkDropTask", objToDrop, false) as TPTaskBookmark;
+            // The drop task's result is cast with "as" to TPBookmarkBase, so any result that is
+            // not a TPBookmarkBase comes back as null rather than throwing.
+            return ExecuteDropTask("Sellevia.TCAddIns.TestPlanning.Tasks.DropTasks.CreateTPBookmarkDropTask", objToDrop, false) as TPBookmarkBase;
         }
         [TCTask]
         public virtual TPBookmarkBase CreateTPBookmarkDropTask(IEnumerable<TCObject> objsToDrop)
         {
-            // Same cast as the single-object overload: a result that is not a TPTaskBookmark
-            // yields null, so callers must check for null even when the drop itself succeeded.
-            return ExecuteDropTask("Sellevia.TCAddIns.TestPlanning.Tasks.DropTasks.CreateTPBookmarkDropTask", objsToDrop, false) as TPTaskBookmark;
+            // Same cast as the single-object overload: a result that is not a TPBookmarkBase
+            // yields null.
+            return ExecuteDropTask("Sellevia.TCAddIns.TestPlanning.Tasks.DropTasks.CreateTPBookmarkDropTask", objsToDrop, false) as TPBookmarkBase;
         }
         [CLSCompliant(true)]
         public class List : TCObjectEnumerator
