@@ -61,7 +61,7 @@ namespace Sellevia.TCAPIObjects.Objects
 				// The stored attribute is a string parsed back into the enum. Enum.Parse throws if
 				// the text is null or names no member of RetryLevelE, so a stored value outside
 				// the enum breaks this getter.
-				return (RetryLevelE)System.Enum.Parse(typeof(RetryLevelE), (string)this.GetAttribute<string>("RetryLevel"));
+				return (RetryLevelE)System.Enum.Parse(typeof(RetryLevelE), this.GetAttribute<string>("RetryLevel"));
 			}
 			set
 			{
@@ -76,7 +76,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			{
 				// Read-only here; parsing fails the same way as RetryLevel on an unknown or null
 				// value.
-				return (ScenarioTypeE)System.Enum.Parse(typeof(ScenarioTypeE), (string)this.GetAttribute<string>("ScenarioType"));
+				return (ScenarioTypeE)System.Enum.Parse(typeof(ScenarioTypeE), this.GetAttribute<string>("ScenarioType"));
 			}
 		}
 		

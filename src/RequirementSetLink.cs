@@ -192,9 +192,9 @@ namespace Sellevia.TCAPIObjects.Objects
                 {
                     // The cast only accepts a TCObject or null; any other result type throws
                     // InvalidCastException.
-                    return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInAsAlternateTask", taskParams);
+                    return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInAsAlternateTask", taskParams);
                 }
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTask", taskParams);
             }
 
             /// <summary>
@@ -227,9 +227,9 @@ namespace Sellevia.TCAPIObjects.Objects
                 // stay interchangeable.
                 if (GetTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInAsAlternateTask") != null)
                 {
-                    return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInAsAlternateTask", taskParams);
+                    return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInAsAlternateTask", taskParams);
                 }
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTask", taskParams);
             }
 
             /// <summary>
@@ -256,9 +256,9 @@ namespace Sellevia.TCAPIObjects.Objects
                 // answers differ.
                 if (GetTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInAsAlternateTask") != null)
                 {
-                    return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInAsAlternateTask", taskParams);
+                    return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInAsAlternateTask", taskParams);
                 }
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTask", taskParams);
             }
 
             /// <summary>
@@ -327,9 +327,9 @@ namespace Sellevia.TCAPIObjects.Objects
                 // tree task runs with the same parameters.
                 if (GetTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTreeAsStandardTask") != null)
                 {
-                    return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTreeAsStandardTask", taskParams);
+                    return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTreeAsStandardTask", taskParams);
                 }
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTreeTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTreeTask", taskParams);
             }
 
             /// <summary>
@@ -360,9 +360,9 @@ namespace Sellevia.TCAPIObjects.Objects
                 taskParams.AddParam("TryAgainOnUnavailableRepository", TryAgainOnUnavailableRepository);
                 if (GetTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTreeAsStandardTask") != null)
                 {
-                    return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTreeAsStandardTask", taskParams);
+                    return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTreeAsStandardTask", taskParams);
                 }
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTreeTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTreeTask", taskParams);
             }
 
             /// <summary>
@@ -388,9 +388,9 @@ namespace Sellevia.TCAPIObjects.Objects
                 // The task is chosen the same way as in the other CheckinTree overloads.
                 if (GetTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTreeAsStandardTask") != null)
                 {
-                    return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTreeAsStandardTask", taskParams);
+                    return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTreeAsStandardTask", taskParams);
                 }
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTreeTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTreeTask", taskParams);
             }
 
             /// <summary>
@@ -422,7 +422,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 taskParams.AddParam("TryAgainOnError", TryAgainOnError);
                 taskParams.AddParam("TryAgainOnUnavailableRepository", TryAgainOnUnavailableRepository);
                 // Check-out has no alternate task lookup; CheckOutTask always runs.
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckOutTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckOutTask", taskParams);
             }
 
             /// <summary>
@@ -438,7 +438,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
                 taskParams.AddParam("TryAgainOnError", TryAgainOnError);
                 taskParams.AddParam("TryAgainOnUnavailableRepository", TryAgainOnUnavailableRepository);
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckOutTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckOutTask", taskParams);
             }
 
             /// <summary>
@@ -453,7 +453,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
                 taskParams.AddParam("TryAgainOnError", "No");
                 taskParams.AddParam("TryAgainOnUnavailableRepository", "No");
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckOutTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckOutTask", taskParams);
             }
 
             /// <summary>
@@ -492,7 +492,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 taskParams.AddParam("ContinueCheckOut", ContinueCheckOut);
                 taskParams.AddParam("TryAgainOnError", TryAgainOnError);
                 taskParams.AddParam("TryAgainOnUnavailableRepository", TryAgainOnUnavailableRepository);
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckOutTreeTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckOutTreeTask", taskParams);
             }
 
             /// <summary>
@@ -510,7 +510,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 taskParams.AddParam("ContinueCheckOut", ContinueCheckOut);
                 taskParams.AddParam("TryAgainOnError", TryAgainOnError);
                 taskParams.AddParam("TryAgainOnUnavailableRepository", TryAgainOnUnavailableRepository);
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckOutTreeTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckOutTreeTask", taskParams);
             }
 
             /// <summary>
@@ -526,7 +526,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 taskParams.AddParam("ContinueCheckOut", "Yes");
                 taskParams.AddParam("TryAgainOnError", "No");
                 taskParams.AddParam("TryAgainOnUnavailableRepository", "No");
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckOutTreeTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckOutTreeTask", taskParams);
             }
 
             #endregion
@@ -553,7 +553,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 // spelling.
                 Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
                 taskParams.AddParam("ViewListOfNotChangableObjects", ViewListOfNotChangableObjects);
-                return (TCObject)ExecuteTask("Sellevia.TCAddIns.RequirementsManagement.Synchronization.Tasks.ClearModfiedStateTask", taskParams);
+                return ExecuteTask("Sellevia.TCAddIns.RequirementsManagement.Synchronization.Tasks.ClearModfiedStateTask", taskParams);
             }
 
             /// <summary>
@@ -572,7 +572,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 // This overload passes the enum value as it is and leaves its conversion to
                 // AddParam.
                 taskParams.AddParam("ViewListOfNotChangableObjects", ViewListOfNotChangableObjects);
-                return (TCObject)ExecuteTask("Sellevia.TCAddIns.RequirementsManagement.Synchronization.Tasks.ClearModfiedStateTask", taskParams);
+                return ExecuteTask("Sellevia.TCAddIns.RequirementsManagement.Synchronization.Tasks.ClearModfiedStateTask", taskParams);
             }
 
             #endregion
@@ -587,7 +587,7 @@ namespace Sellevia.TCAPIObjects.Objects
             public virtual TCObject ConvertProperties()
             {
                 // This task takes no parameters, so any prompts it raises are not answered here.
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.ConvertPropertiesTask");
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.ConvertPropertiesTask");
             }
 
             /// <summary>
@@ -600,7 +600,7 @@ namespace Sellevia.TCAPIObjects.Objects
             {
                 // Copy and Cut run persistency tasks without parameters; the result depends only
                 // on the task.
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Persistency.CopyTask");
+                return ExecuteTask("Sellevia.TCCore.Persistency.CopyTask");
             }
 
             /// <summary>
@@ -611,7 +611,7 @@ namespace Sellevia.TCAPIObjects.Objects
             /// value of this method depends upon the task performed.</returns>
             public virtual TCObject Cut()
             {
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Persistency.CutTask");
+                return ExecuteTask("Sellevia.TCCore.Persistency.CutTask");
             }
 
             /// <summary>
@@ -640,7 +640,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 taskParams.AddParam("ContinueOnWarning", ContinueOnWarning);
                 taskParams.AddParam("DeleteSelectedObject", DeleteSelectedObject);
                 taskParams.AddParam("ForceDeleteFileServiceFile", ForceDeleteFileServiceFile);
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.DeleteOwneditemTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.DeleteOwneditemTask", taskParams);
             }
 
             /// <summary>
@@ -658,7 +658,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 taskParams.AddParam("ContinueOnWarning", ContinueOnWarning);
                 taskParams.AddParam("DeleteSelectedObject", DeleteSelectedObject);
                 taskParams.AddParam("ForceDeleteFileServiceFile", ForceDeleteFileServiceFile);
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.DeleteOwneditemTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.DeleteOwneditemTask", taskParams);
             }
 
             /// <summary>
@@ -683,7 +683,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 // The two-argument forms always answer the file-service prompt with "OK", so
                 // callers cannot decline it.
                 taskParams.AddParam("ForceDeleteFileServiceFile", "OK");
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.DeleteOwneditemTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.DeleteOwneditemTask", taskParams);
             }
 
             /// <summary>
@@ -701,7 +701,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 taskParams.AddParam("DeleteSelectedObject", DeleteSelectedObject);
                 // This is the same fixed "OK" answer as in the string overload.
                 taskParams.AddParam("ForceDeleteFileServiceFile", "OK");
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.DeleteOwneditemTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.DeleteOwneditemTask", taskParams);
             }
 
             /// <summary>
@@ -713,7 +713,7 @@ namespace Sellevia.TCAPIObjects.Objects
             {
                 // The single-item exclusion takes no parameters, unlike the tree form, which takes
                 // retry answers.
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.ExcludeFromSynchronizationTask");
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.ExcludeFromSynchronizationTask");
             }
 
             /// <summary>
@@ -728,7 +728,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
                 taskParams.AddParam("TryAgainOnError", TryAgainOnError);
                 taskParams.AddParam("TryAgainOnUnavailableRepository", TryAgainOnUnavailableRepository);
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.ExcludeFromSynchronizationForTreeTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.ExcludeFromSynchronizationForTreeTask", taskParams);
             }
 
             /// <summary>
@@ -743,7 +743,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
                 taskParams.AddParam("TryAgainOnError", TryAgainOnError);
                 taskParams.AddParam("TryAgainOnUnavailableRepository", TryAgainOnUnavailableRepository);
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.ExcludeFromSynchronizationForTreeTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.ExcludeFromSynchronizationForTreeTask", taskParams);
             }
 
             /// <summary>
@@ -757,7 +757,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
                 taskParams.AddParam("TryAgainOnError", "No");
                 taskParams.AddParam("TryAgainOnUnavailableRepository", "No");
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.ExcludeFromSynchronizationForTreeTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.ExcludeFromSynchronizationForTreeTask", taskParams);
             }
 
             /// <summary>
@@ -776,7 +776,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 // same export task.
                 taskParams.AddParam("ConfirmUseLargeSubsetExport", ConfirmUseLargeSubsetExport);
                 taskParams.AddParam("FilePathForProjectSubSet", FilePathForProjectSubSet);
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.ExportProjectSubsetTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.ExportProjectSubsetTask", taskParams);
             }
 
             /// <summary>
@@ -791,7 +791,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
                 taskParams.AddParam("ConfirmUseLargeSubsetExport", ConfirmUseLargeSubsetExport);
                 taskParams.AddParam("FilePathForProjectSubSet", FilePathForProjectSubSet);
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.ExportProjectSubsetTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.ExportProjectSubsetTask", taskParams);
             }
 
             /// <summary>
@@ -808,7 +808,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 // stopped by that prompt.
                 taskParams.AddParam("ConfirmUseLargeSubsetExport", "Ok");
                 taskParams.AddParam("FilePathForProjectSubSet", FilePathForProjectSubSet);
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.ExportProjectSubsetTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.ExportProjectSubsetTask", taskParams);
             }
 
             /// <summary>
@@ -829,7 +829,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 taskParams.AddParam("TryAgainOnError", TryAgainOnError);
                 taskParams.AddParam("TryAgainOnUnavailableRepository", TryAgainOnUnavailableRepository);
                 // Only the two retry answers are passed; everything else is decided by the task.
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.IncludeNecessaryItemsForSynchronizationTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.IncludeNecessaryItemsForSynchronizationTask", taskParams);
             }
 
             /// <summary>
@@ -848,7 +848,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
                 taskParams.AddParam("TryAgainOnError", TryAgainOnError);
                 taskParams.AddParam("TryAgainOnUnavailableRepository", TryAgainOnUnavailableRepository);
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.IncludeNecessaryItemsForSynchronizationTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.IncludeNecessaryItemsForSynchronizationTask", taskParams);
             }
 
             /// <summary>
@@ -865,7 +865,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 // parameterless synchronization methods.
                 taskParams.AddParam("TryAgainOnError", "No");
                 taskParams.AddParam("TryAgainOnUnavailableRepository", "No");
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.IncludeNecessaryItemsForSynchronizationTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.IncludeNecessaryItemsForSynchronizationTask", taskParams);
             }
 
             /// <summary>
@@ -884,7 +884,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 taskParams.AddParam("TryAgainOnUnavailableRepository", TryAgainOnUnavailableRepository);
                 // The tree variant runs a TeamTasks task, while IncludeItemForSynchronization runs
                 // a task outside TeamTasks; the two are not interchangeable.
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.IncludeInSynchronizationForTreeTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.IncludeInSynchronizationForTreeTask", taskParams);
             }
 
             /// <summary>
@@ -901,7 +901,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
                 taskParams.AddParam("TryAgainOnError", TryAgainOnError);
                 taskParams.AddParam("TryAgainOnUnavailableRepository", TryAgainOnUnavailableRepository);
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.IncludeInSynchronizationForTreeTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.IncludeInSynchronizationForTreeTask", taskParams);
             }
 
             /// <summary>
@@ -914,7 +914,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
                 taskParams.AddParam("TryAgainOnError", "No");
                 taskParams.AddParam("TryAgainOnUnavailableRepository", "No");
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.IncludeInSynchronizationForTreeTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.IncludeInSynchronizationForTreeTask", taskParams);
             }
 
             /// <summary>
@@ -933,7 +933,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 taskParams.AddParam("TryAgainOnError", TryAgainOnError);
                 taskParams.AddParam("TryAgainOnUnavailableRepository", TryAgainOnUnavailableRepository);
                 // This includes only the selected items and not their subtree.
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.IncludeForSynchronizationTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.IncludeForSynchronizationTask", taskParams);
             }
 
             /// <summary>
@@ -951,7 +951,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
                 taskParams.AddParam("TryAgainOnError", TryAgainOnError);
                 taskParams.AddParam("TryAgainOnUnavailableRepository", TryAgainOnUnavailableRepository);
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.IncludeForSynchronizationTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.IncludeForSynchronizationTask", taskParams);
             }
 
             /// <summary>
@@ -965,7 +965,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
                 taskParams.AddParam("TryAgainOnError", "No");
                 taskParams.AddParam("TryAgainOnUnavailableRepository", "No");
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.IncludeForSynchronizationTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.IncludeForSynchronizationTask", taskParams);
             }
 
             /// <summary>
@@ -978,7 +978,7 @@ namespace Sellevia.TCAPIObjects.Objects
             public virtual TCObject PurgeMissingReferences()
             {
                 // This task takes no parameters, so any prompts it raises are not answered here.
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Persistency.PurgeMissingReferencesTask");
+                return ExecuteTask("Sellevia.TCCore.Persistency.PurgeMissingReferencesTask");
             }
 
             /// <summary>
@@ -997,7 +997,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 taskParams.AddParam("TryAgainOnUnavailableRepository", TryAgainOnUnavailableRepository);
                 // The method name speaks of exclusions, but the task it runs resets
                 // synchronization states for the tree.
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.ResetSynchronizationStatesForTreeTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.ResetSynchronizationStatesForTreeTask", taskParams);
             }
 
             /// <summary>
@@ -1013,7 +1013,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
                 taskParams.AddParam("TryAgainOnError", TryAgainOnError);
                 taskParams.AddParam("TryAgainOnUnavailableRepository", TryAgainOnUnavailableRepository);
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.ResetSynchronizationStatesForTreeTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.ResetSynchronizationStatesForTreeTask", taskParams);
             }
 
             /// <summary>
@@ -1026,7 +1026,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 Sellevia.TCAPIObjects.DataObjects.TCTaskParams taskParams = new Sellevia.TCAPIObjects.DataObjects.TCTaskParams();
                 taskParams.AddParam("TryAgainOnError", "No");
                 taskParams.AddParam("TryAgainOnUnavailableRepository", "No");
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.ResetSynchronizationStatesForTreeTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.ResetSynchronizationStatesForTreeTask", taskParams);
             }
 
             /// <summary>
@@ -1064,7 +1064,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 taskParams.AddParam("RevertDependents", RevertDependents);
                 taskParams.AddParam("TryAgainOnError", TryAgainOnError);
                 taskParams.AddParam("TryAgainOnUnavailableRepository", TryAgainOnUnavailableRepository);
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.RevokeCheckoutTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.RevokeCheckoutTask", taskParams);
             }
 
             /// <summary>
@@ -1099,7 +1099,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 taskParams.AddParam("RevertDependents", RevertDependents);
                 taskParams.AddParam("TryAgainOnError", TryAgainOnError);
                 taskParams.AddParam("TryAgainOnUnavailableRepository", TryAgainOnUnavailableRepository);
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.RevokeCheckoutTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.RevokeCheckoutTask", taskParams);
             }
 
             /// <summary>
@@ -1127,7 +1127,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 // revoke is not retried.
                 taskParams.AddParam("TryAgainOnError", "No");
                 taskParams.AddParam("TryAgainOnUnavailableRepository", "No");
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.RevokeCheckoutTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.RevokeCheckoutTask", taskParams);
             }
 
             /// <summary>
@@ -1146,7 +1146,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 // These are the same fixed "No" answers as in the string overload.
                 taskParams.AddParam("TryAgainOnError", "No");
                 taskParams.AddParam("TryAgainOnUnavailableRepository", "No");
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.RevokeCheckoutTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.RevokeCheckoutTask", taskParams);
             }
 
             /// <summary>
@@ -1177,7 +1177,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 // UpdateAllUsedObjects decides whether used objects, such as test cases, are
                 // updated as well.
                 taskParams.AddParam("UpdateAllUsedObjects", UpdateAllUsedObjects);
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateFolderTreeTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateFolderTreeTask", taskParams);
             }
 
             /// <summary>
@@ -1195,7 +1195,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 taskParams.AddParam("TryAgainOnError", TryAgainOnError);
                 taskParams.AddParam("TryAgainOnUnavailableRepository", TryAgainOnUnavailableRepository);
                 taskParams.AddParam("UpdateAllUsedObjects", UpdateAllUsedObjects);
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateFolderTreeTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateFolderTreeTask", taskParams);
             }
 
             /// <summary>
@@ -1211,7 +1211,7 @@ namespace Sellevia.TCAPIObjects.Objects
                 taskParams.AddParam("TryAgainOnUnavailableRepository", "No");
                 // The parameterless form also updates used objects ("Yes") but never retries.
                 taskParams.AddParam("UpdateAllUsedObjects", "Yes");
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateFolderTreeTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateFolderTreeTask", taskParams);
             }
 
             /// <summary>
@@ -1246,9 +1246,9 @@ namespace Sellevia.TCAPIObjects.Objects
                 // receives the same parameters.
                 if (GetTask("Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateTreeTask") != null)
                 {
-                    return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateTreeTask", taskParams);
+                    return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateTreeTask", taskParams);
                 }
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateTreeSimpleTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateTreeSimpleTask", taskParams);
             }
 
             /// <summary>
@@ -1268,9 +1268,9 @@ namespace Sellevia.TCAPIObjects.Objects
                 taskParams.AddParam("UpdateAllUsedObjects", UpdateAllUsedObjects);
                 if (GetTask("Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateTreeTask") != null)
                 {
-                    return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateTreeTask", taskParams);
+                    return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateTreeTask", taskParams);
                 }
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateTreeSimpleTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateTreeSimpleTask", taskParams);
             }
 
             /// <summary>
@@ -1289,9 +1289,9 @@ namespace Sellevia.TCAPIObjects.Objects
                 // The task is chosen the same way as in the other UpdateTree overloads.
                 if (GetTask("Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateTreeTask") != null)
                 {
-                    return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateTreeTask", taskParams);
+                    return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateTreeTask", taskParams);
                 }
-                return (TCObject)ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateTreeSimpleTask", taskParams);
+                return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.UpdateTreeSimpleTask", taskParams);
             }
 
             #endregion
@@ -1309,7 +1309,7 @@ namespace Sellevia.TCAPIObjects.Objects
             {
                 // This task takes no parameters, so the weights depend only on what the task reads
                 // from the selected items.
-                return (TCObject)ExecuteTask("Sellevia.TCAddIns.RequirementsManagement.Tasks.UpdateTestCaseLinkWeightsTask");
+                return ExecuteTask("Sellevia.TCAddIns.RequirementsManagement.Tasks.UpdateTestCaseLinkWeightsTask");
             }
 
             #endregion
