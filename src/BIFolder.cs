@@ -85,7 +85,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			/// typed overload recursing into itself.
 			/// </summary>
 			public virtual void Add(BIFolder objToAdd) {
-				base.Add((TCObject)objToAdd);
+				base.Add(objToAdd);
 			}
 			/// <summary>
 			/// Each item goes through Add, so an override of Add in a subclass also applies here. A
@@ -100,13 +100,13 @@ namespace Sellevia.TCAPIObjects.Objects
 			/// The cast selects the base Remove taking a TCObject.
 			/// </summary>
 			public virtual void Remove(BIFolder objToRemove) {
-				base.Remove((TCObject)objToRemove);
+				base.Remove(objToRemove);
 			}
 			/// <summary>
 			/// The cast selects the base Contains taking a TCObject.
 			/// </summary>
 			public virtual bool Contains(BIFolder obj) {
-				return base.Contains((TCObject)obj);
+				return base.Contains(obj);
 			}
 			/// <summary>
 			/// Objects that are not BIFolder are skipped silently rather than rejected. A mixed

@@ -97,7 +97,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			
 			public virtual void Add(Sellevia.TCAPIObjects.Objects.RecoveryScenario objToAdd)
 			{
-				base.Add((TCObject) objToAdd);
+				base.Add(objToAdd);
 			}
 			public virtual void AddRange(System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.RecoveryScenario> objsToAdd)
 			{
@@ -110,12 +110,12 @@ namespace Sellevia.TCAPIObjects.Objects
 			}
 			public virtual void Remove(Sellevia.TCAPIObjects.Objects.RecoveryScenario objToRemove)
 			{
-				base.Remove((TCObject) objToRemove);
+				base.Remove(objToRemove);
 			}
 			
 			public virtual bool Contains(Sellevia.TCAPIObjects.Objects.RecoveryScenario obj)
 			{
-				return base.Contains((TCObject) obj);
+				return base.Contains(obj);
 			}
 			
 			public virtual void AddAllFrom(System.Collections.Generic.IEnumerable<TCObject> objsToAdd)

@@ -61,7 +61,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			
 			public virtual void Add(Sellevia.TCAPIObjects.Objects.RecoveryScenarioCollection objToAdd)
 			{
-				base.Add((TCObject) objToAdd);
+				base.Add(objToAdd);
 			}
 			public virtual void AddRange(System.Collections.Generic.IEnumerable<Sellevia.TCAPIObjects.Objects.RecoveryScenarioCollection> objsToAdd)
 			{
@@ -72,12 +72,12 @@ namespace Sellevia.TCAPIObjects.Objects
 			}
 			public virtual void Remove(Sellevia.TCAPIObjects.Objects.RecoveryScenarioCollection objToRemove)
 			{
-				base.Remove((TCObject) objToRemove);
+				base.Remove(objToRemove);
 			}
 			
 			public virtual bool Contains(Sellevia.TCAPIObjects.Objects.RecoveryScenarioCollection obj)
 			{
-				return base.Contains((TCObject) obj);
+				return base.Contains(obj);
 			}
 			
 			public virtual void AddAllFrom(System.Collections.Generic.IEnumerable<TCObject> objsToAdd)

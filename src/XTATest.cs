@@ -231,7 +231,7 @@ namespace Sellevia.TCAPIObjects.Objects
         return base.Count;
       }}
       public virtual void Add(XTATest objToAdd) {
-        base.Add((TCObject)objToAdd);
+        base.Add(objToAdd);
       }
       public virtual void AddRange(IEnumerable<XTATest> objsToAdd) {
         // Items are added one by one through Add, so an override of Add also applies here. A null
