@@ -566,9 +566,9 @@ namespace Sellevia.TCAPIObjects.Objects
 				{
 					// Modules are added one at a time through Add, so an override of Add also
 					// applies to AddRange. A null enumeration throws when the loop starts.
-					foreach(Module strAdd in objsToAdd)
+					foreach(Module objToAdd in objsToAdd)
 					{
-						Add(strAdd);
+						Add(objToAdd);
 					}
 				}
 				#endregion // AddRange
