@@ -81,8 +81,8 @@ namespace Sellevia.TCAPIObjects.Objects
 			/// </summary>
 			public virtual int Count { get { return base.Count; } }
 			/// <summary>
-			/// This casts to TCObject so that the base enumerator's Add is called, rather than this
-			/// typed overload recursing into itself.
+			/// base.Add calls the base enumerator's Add, rather than this typed overload recursing into
+			/// itself.
 			/// </summary>
 			public virtual void Add(BIFolder objToAdd) {
 				base.Add(objToAdd);
@@ -97,13 +97,13 @@ namespace Sellevia.TCAPIObjects.Objects
 				}
 			}
 			/// <summary>
-			/// The cast selects the base Remove taking a TCObject.
+			/// base.Remove calls the base enumerator's Remove taking a TCObject.
 			/// </summary>
 			public virtual void Remove(BIFolder objToRemove) {
 				base.Remove(objToRemove);
 			}
 			/// <summary>
-			/// The cast selects the base Contains taking a TCObject.
+			/// base.Contains calls the base enumerator's Contains taking a TCObject.
 			/// </summary>
 			public virtual bool Contains(BIFolder obj) {
 				return base.Contains(obj);

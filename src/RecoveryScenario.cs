@@ -103,7 +103,7 @@ namespace Sellevia.TCAPIObjects.Objects
 			{
 				foreach (Sellevia.TCAPIObjects.Objects.RecoveryScenario objToAdd in objsToAdd)
 				{
-					// Goes through the typed Add, so each element is cast once per item; a null
+					// Goes through the typed Add once per item; a null
 					// sequence throws when enumeration starts.
 					this.Add(objToAdd);
 				}

@@ -190,8 +190,6 @@ namespace Sellevia.TCAPIObjects.Objects
                 // check-in task is only a fallback. Both receive the same parameters.
                 if (GetTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInAsAlternateTask") != null)
                 {
-                    // The cast only accepts a TCObject or null; any other result type throws
-                    // InvalidCastException.
                     return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInAsAlternateTask", taskParams);
                 }
                 return ExecuteTask("Sellevia.TCCore.Base.Tasks.TeamTasks.CheckInTask", taskParams);

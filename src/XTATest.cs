@@ -213,7 +213,7 @@ namespace Sellevia.TCAPIObjects.Objects
     public virtual XTABookmark AddReference(TCObject objToDrop) {
       // The final false argument is passed through unchanged to the drop task. The result is cast
       // with "as", so a non-bookmark result comes back as null.
-      return ExecuteDropTask("Sellevia.TCAddIns.ExploratoryTestingAssistant.Tasks.DropTasks.CreateXTABookmarkDropTask", (TCObject)objToDrop, false) as XTABookmark;
+      return ExecuteDropTask("Sellevia.TCAddIns.ExploratoryTestingAssistant.Tasks.DropTasks.CreateXTABookmarkDropTask", objToDrop, false) as XTABookmark;
     }
     [TCTask]
     public virtual XTABookmark AddReference(IEnumerable<TCObject> objsToDrop) {
